@@ -1,0 +1,19 @@
+using CXLib301;
+
+
+
+
+
+namespace BusinessObjects.Enterprise.WebComponentAdapter
+
+{
+	/// <summary>
+	/// Declares no members, so it holds no state and no behaviour.
+	/// </summary>
+	public class CallHelper
+
+	{
+
+	}
+
+}

@@ -1,0 +1,85 @@
+using CXLib301;
+
+using Microsoft.Win32;
+
+
+
+
+
+
+
+namespace BusinessObjects.Enterprise.WebComponentAdapter
+
+{
+	public class SResManagerHelper
+
+	{
+
+		public unsafe static void Initialize()
+
+		{
+
+			// Only the first call allocates; later calls keep the shared manager.
+			if (Module.gResManager == null)
+
+			{
+
+				SResManagerInitialize* manager = (SResManagerInitialize*) Module.@new(1u);
+
+				bool flag = false;
+
+				SResManagerInitialize* initializePtr;
+
+				try
+
+				{
+
+					if (manager != null)
+
+					{
+
+						Module.mb();
+
+						initializePtr = manager;
+
+						flag = true;
+
+					}
+
+					else
+
+					{
+
+						// A failed allocation stores null, so the next call tries again.
+						initializePtr = null;
+
+						flag = true;
+
+					}
+
+				}
+
+				finally
+
+				{
+
+					// The flag stays false only if Module.mb() throws, so the block is freed.
+					if (!flag)
+
+					{
+
+						Module.delete(manager);
+
+					}
+
+				}
+
+				Module.gResManager = initializePtr;
+
+			}
+
+		}
+
+	}
+
+}

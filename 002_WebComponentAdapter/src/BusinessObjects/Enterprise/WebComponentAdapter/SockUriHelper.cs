@@ -1,0 +1,13 @@
+namespace BusinessObjects.Enterprise.WebComponentAdapter
+
+{
+	/// <summary>
+	/// Declares no members, so it holds no state and no behaviour.
+	/// </summary>
+	public class SockUriHelper
+
+	{
+
+	}
+
+}

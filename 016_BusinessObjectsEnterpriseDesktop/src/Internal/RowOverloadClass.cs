@@ -1,0 +1,37 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace BusinessObjects.Enterprise.Desktop.Internal
+{
+    /// <summary>
+    /// COM coclass wrapper; the runtime creates the native object from this Guid, so the Guid must
+    /// stay as it is, and members have no managed bodies.
+    /// </summary>
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("8BF2FF33-2BD1-4093-9C08-A55C5D79B164")]
+    public class RowOverloadClass : ISRowOverload, RowOverload
+    {
+        /// <summary>
+        /// Each extern here is dispatched by its DispId, so the DispId must match the native
+        /// interface even if the name changes.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void AddBranchNb([In] int branchNumber, [In] int ith);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern int GetBranchNbCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(6)]
+        public virtual extern int GetBranchNbAt([In] int ith);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        public virtual extern void PutBranchNbCount([In] int branchNumber);
+    }
+}

@@ -1,0 +1,19 @@
+namespace BusinessObjects.Enterprise.Web.AppPlugin.Internal
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dual COM interface for a collection of action beans; the GUID must match the type library.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("B533E23F-C98D-443F-8F94-5FC04DA408C4")]
+    public interface IActionBeans
+    {
+        /// <summary>
+        /// Only a single Add is declared here; the collection is filled through this call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
+        void Add([In, MarshalAs(UnmanagedType.Interface)] AppActionBean ppActionbean);
+    }
+}

@@ -1,0 +1,39 @@
+namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
+{
+	using DesignerCB;
+
+	/// <summary>
+	/// Adapter onto the designer's variable collection; read-only here, with no Add.
+	/// </summary>
+	public class VariablesImpl : Variables
+	{
+		private DesignerCB.Variables _obj;
+
+		public VariablesImpl(DesignerCB.Variables obj)
+		{
+			_obj = obj;
+		}
+
+		/// <summary>
+		/// Get the count of Variable objects in the collection.
+		/// </summary>
+		/// <value></value>
+		public override int Count
+		{
+			get { return _obj.Count; }
+		}
+
+		/// <summary>
+		/// Get the specified variable from the collection.
+		/// </summary>
+		/// <param name="index"></param>
+		/// <value></value>
+		public override Variable this[object index]
+		{
+			get
+			{
+				return new VariableImpl(_obj[index]);
+			}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using System.Reflection;
+
+namespace BusinessObjects.Commands
+{
+	/// <summary>
+	/// Finds a public "Activate" event of type EventHandler by reflection, so no compile-time
+	/// reference to the SandBar item type is needed.
+	/// </summary>
+	internal class MenuBarItemUIBinder : CommandData
+	{   
+		protected override void BindToUI(bool designMode)
+		{
+			EventInfo evt = _component.GetType().GetEvent("Activate");
+			if (evt != null && evt.EventHandlerType == typeof(EventHandler))
+			{
+				EventHandler handler = new EventHandler(_owner.OnExecute);
+				evt.AddEventHandler( _component, handler );		
+				_click = true;
+			}
+		}
+
+		public override void Detach() 
+		{
+			if (_component != null && _click )
+			{
+				EventInfo evt = _component.GetType().GetEvent("Activate");
+				// A new delegate for the same target and method compares equal to the one added,
+				// so this removes it.
+				EventHandler handler = new EventHandler(_owner.OnExecute);
+				evt.RemoveEventHandler( _component, handler );	
+			}
+			base.Detach();
+		}
+	}
+}
