@@ -90,7 +90,10 @@ namespace GacUtil
 			{
 				AssemblyCacheUninstallDisposition result;
 
-				AssemblyCache.UninstallAssembly(name, null, out result);
+				string fullName = String.Format ("{0}, Version={1}, Culture={2}, PublicKeyToken={3}", name, version, culture, key);
+				if (arch != "")
+					fullName += ", ProcessorArchitecture=" + arch;
+				AssemblyCache.UninstallAssembly(fullName, null, out result);
 
 				string status = "";
 				switch (result) {
