@@ -16,9 +16,7 @@ namespace BusinessObjects.Foundation.Logging.Log4net {
 			// log4net's NDC has no peek, so the top is popped and pushed back; the depth test
 			// keeps an empty stack from being popped.
 			if (log4net.NDC.Depth > 0) {
-				// This resolves to the Foundation NDC facade, which forwards to the current
-				// provider's interface, not straight to log4net.NDC.
-				string str = NDC.Pop();
+				string str = log4net.NDC.Pop();
 				log4net.NDC.Push(str);
 				return str;
 			} else {

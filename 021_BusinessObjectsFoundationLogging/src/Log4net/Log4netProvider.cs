@@ -220,7 +220,7 @@ namespace BusinessObjects.Foundation.Logging.Log4net {
 			ILogger logger = hierarchy.GetLogger(name) as ILogger;
 			if (logger == null) {
 				BootstrapLogger.Error(string.Format(
-					"The logger named \"{0}\" could not be cast to BusinessObjects.Logging.ILogger.", name
+					"The logger named \"{0}\" could not be cast to BusinessObjects.Foundation.Logging.ILogger.", name
 				));
 				// The caller gets a working no-op logger, so logging calls never fail because of
 				// the cast.
@@ -231,7 +231,7 @@ namespace BusinessObjects.Foundation.Logging.Log4net {
 
 		// The factory for the built-in log4net hierarchy.
 		private class Log4netLoggerFactory : ILoggerFactory {
-			public log4net.Repository.Hierarchy.Logger CreateLogger(string name) {
+			public log4net.Repository.Hierarchy.Logger CreateLogger(ILoggerRepository repository, string name) {
 				// log4net asks the factory for the root with a null name; the root starts Off
 				// until configuration sets a level.
 				if (name == null) {						// the root

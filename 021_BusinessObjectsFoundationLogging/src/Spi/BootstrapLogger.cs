@@ -76,9 +76,7 @@ namespace BusinessObjects.Foundation.Logging.Spi {
 			if (!silenced) {
 				Console.Error.WriteLine(ERROR_PREFIX + msg);
 				if (e != null) {
-					// The exception text goes to stdout here, not stderr, so it may be separated
-					// from the error line above it.
-					Console.WriteLine(e);
+					Console.Error.WriteLine(e);
 				}
 			}
 		}

@@ -99,6 +99,9 @@ namespace BusinessObjects.Foundation.Logging.Spi {
 			// The name is stored before the loop, so assemblies that request loggers later get the
 			// new resource too.
 			this.resourceName = resourceName;
+			// The provider's own assembly goes first, so its default resource applies until a
+			// calling assembly's resource replaces it.
+			ConfigureFor(GetType().Assembly);
 			foreach (Assembly assembly in configuredAssemblies.Values) {
 				ConfigureFor(assembly);
 			}
