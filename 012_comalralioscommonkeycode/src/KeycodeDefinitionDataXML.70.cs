@@ -1,6 +1,5 @@
 using System.Resources;
 
-using BodId = com.alralios.common.keycode.BadkeycodeException.eID;
 
 namespace com.alralios.common.keycode
 {

@@ -341,6 +341,8 @@ namespace com.alralios.common.keycode
             "Sub.Uncommit",
             "Sub.Visibility.Manage",
             "try15limit",
+            // Index 304, read by staticInit1 to staticInit4; its name is not in the source.
+            "Feature304",
         };
 
         /// <summary>
