@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	[ComVisible(false)]
 	public partial class DataProviders : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISDataProviders m_Impl;
 		// DSL implementation - define Interface property to expose
 		// the raw (runtime-casted) DSL-generated smart pointer type
 		internal ISDataProviders Interface

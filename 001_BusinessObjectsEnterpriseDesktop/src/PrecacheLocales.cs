@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	[ComVisible(false)]
 	public partial class PrecacheLocales : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISPrecacheLocales m_Impl;
 		// DSL implementation - define Interface property to expose
 		// the raw (runtime-casted) DSL-generated smart pointer type
 		internal ISPrecacheLocales Interface

@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
     public partial class Webi : InfoObject, System.IDisposable
     {
+        private BusinessObjects.Enterprise.Desktop.ISWebi m_Impl;
         /// <summary>
         /// Every call builds a fresh ISWebi view of m_Impl. Nothing checks for disposal, so once
         /// Dispose has set m_Impl to null, the call fails before any interop step runs.

@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class WebiDocDataProvider : System.MarshalByRefObject, System.IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISWebiDocDataProvider m_Impl;
 		#region " contruction management "
 		/// <summary>
 		/// Owns the COM reference passed in; it is released when this wrapper is disposed or

@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class WebiDocDataProviders : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISWebiDocDataProviders m_Impl;
 		/// <summary>
 		/// Wraps each raw COM data provider from the underlying enumerator in a WebiDocDataProvider
 		/// as it is read.

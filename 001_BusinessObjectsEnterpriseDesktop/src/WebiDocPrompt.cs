@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	[ComVisible(false)]
 	public partial class WebiDocPrompt : MarshalByRefObject, IDisposable
 	{
+		private ISWebiDocPrompt m_Impl;
 		// DSL implementation - define Interface property to expose
 		// the raw (runtime-casted) DSL-generated smart pointer type
 		internal ISWebiDocPrompt Interface

@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class WebiDocProperties : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISWebiDocProperties m_Impl;
 		/// <summary>
 		/// Wraps each raw COM item from the underlying enumerator in a new WebiDocProperty as it is
 		/// read, so callers iterating with foreach never see the interop interface.

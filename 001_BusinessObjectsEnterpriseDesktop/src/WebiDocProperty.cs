@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class WebiDocProperty : System.MarshalByRefObject, System.IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISWebiDocProperty m_Impl;
 		#region " contruction management "
 		/// <summary>
 		/// Owns the COM reference passed in; it is released when this wrapper is disposed or

@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	[ComVisible(false)]
 	public partial class WebiFormatOptions : MarshalByRefObject, IDisposable
 	{
+		private ISWebiFormatOptions m_Impl;
 		// DSL implementation - define Interface property to expose
 		// the raw (runtime-casted) DSL-generated smart pointer type
 		internal ISWebiFormatOptions Interface

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	[ComVisible(false)]
 	public partial class WebiPrompts : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISWebiPrompts m_Impl;
 		// DSL implementation - define Interface property to expose
 		// the raw (runtime-casted) DSL-generated smart pointer type
 		internal ISWebiPrompts Interface

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class FullClientDataProvider : MarshalByRefObject, IDisposable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider m_Impl;
         /// <summary>
         /// Returns a fresh runtime callable wrapper for the same COM object, typed as
         /// ISFullClientDataProvider, so callers such as a collection's Delete can pass it back to

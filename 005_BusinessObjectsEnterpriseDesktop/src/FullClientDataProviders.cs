@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class  FullClientDataProviders : MarshalByRefObject, IDisposable, IEnumerable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientDataProviders m_Impl;
         /// <summary>
         /// Typed view of the collection's COM object for interop. It is not guarded against
         /// disposal.

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class FullClientFormatOptions : MarshalByRefObject, IDisposable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions m_Impl;
         /// <summary>
         /// Typed view of the format options COM object. It is not guarded against disposal.
         /// </summary>

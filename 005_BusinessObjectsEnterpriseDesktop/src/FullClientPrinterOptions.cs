@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class FullClientPrinterOptions : MarshalByRefObject, IDisposable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions m_Impl;
         /// <summary>
         /// Gives a new typed wrapper for the same COM object. It is not guarded against disposal.
         /// </summary>
@@ -26,10 +27,9 @@ namespace BusinessObjects.Enterprise.Desktop
 
 
         /// <summary>
-        /// The constructor is public, so outside code can wrap an ISFullClientPrinterOptions it
-        /// already holds. From then on this wrapper owns that reference and releases it.
+        /// The wrapper owns the given reference from then on and releases it.
         /// </summary>
-        public FullClientPrinterOptions(BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions impl)
+        internal FullClientPrinterOptions(BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions impl)
         {
             m_Impl = impl;
         }

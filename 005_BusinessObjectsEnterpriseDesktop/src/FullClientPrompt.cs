@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class FullClientPrompt : MarshalByRefObject, IDisposable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientPrompt m_Impl;
         /// <summary>
         /// Typed view of the prompt's COM object, used by FullClientPrompts.Delete. It is not
         /// guarded against disposal.

@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class  FullClientPromptValues : MarshalByRefObject, IDisposable, IEnumerable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues m_Impl;
         /// <summary>
         /// Typed view of the prompt values COM object. It is not guarded against disposal.
         /// </summary>
@@ -28,7 +29,7 @@ namespace BusinessObjects.Enterprise.Desktop
         /// <summary>
         /// The wrapper owns the reference and releases it when disposed or finalized.
         /// </summary>
-        public FullClientPromptValues(BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues impl)
+        internal FullClientPromptValues(BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues impl)
         {
             m_Impl = impl;
         }

@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class  FullClientPrompts : MarshalByRefObject, IDisposable, IEnumerable
     {
+        private BusinessObjects.Enterprise.Desktop.ISFullClientPrompts m_Impl;
         /// <summary>
         /// Typed view of the prompts collection. It is not guarded against disposal.
         /// </summary>
@@ -26,9 +27,9 @@ namespace BusinessObjects.Enterprise.Desktop
 
 
         /// <summary>
-        /// The constructor is public; the wrapper takes ownership of the given reference.
+        /// The wrapper takes ownership of the given reference.
         /// </summary>
-        public FullClientPrompts(BusinessObjects.Enterprise.Desktop.ISFullClientPrompts impl)
+        internal FullClientPrompts(BusinessObjects.Enterprise.Desktop.ISFullClientPrompts impl)
         {
             m_Impl = impl;
         }

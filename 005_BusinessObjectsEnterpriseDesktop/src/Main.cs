@@ -48,6 +48,7 @@ namespace BusinessObjects.Enterprise.Desktop {
     };
 
     public partial class FullClient : AlraLios.Enterprise.InfoObject, IDisposable {
+        private ISFullClient m_Impl;
 
 
         /// <summary>

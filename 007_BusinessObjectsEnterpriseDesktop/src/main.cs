@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinPromptsInterfaceClassDefineStart}
 	public partial class FullClientAddinPrompts : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientPrompts m_Impl;
 		/// <summary>
 		/// Hands the COM object to COM calls that expect this exact interface, such as Delete when
 		/// it is given a wrapper instead of an index. It does not check for disposal, so reading it
@@ -191,6 +192,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinPromptInterfaceClassDefineStart}
 	public partial class FullClientAddinPrompt : MarshalByRefObject, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientPrompt m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientPrompt Interface
 		{ 
 			get 
@@ -270,6 +272,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinPromptValuesInterfaceClassDefineStart}
 	public partial class FullClientAddinPromptValues : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues Interface
 		{ 
 			get 
@@ -373,6 +376,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinFormatOptionsInterfaceClassDefineStart}
 	public partial class FullClientAddinFormatOptions : MarshalByRefObject, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions Interface
 		{ 
 			get 
@@ -439,6 +443,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinDataProvidersInterfaceClassDefineStart}
 	public partial class FullClientAddinDataProviders : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientDataProviders m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientDataProviders Interface
 		{ 
 			get 
@@ -580,6 +585,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinDataProviderInterfaceClassDefineStart}
 	public partial class FullClientAddinDataProvider : MarshalByRefObject, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider Interface
 		{ 
 			get 
@@ -820,6 +826,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	//{FullClientAddinPrinterOptionsInterfaceClassDefineStart}
 	public partial class FullClientAddinPrinterOptions : MarshalByRefObject, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions Interface
 		{ 
 			get 

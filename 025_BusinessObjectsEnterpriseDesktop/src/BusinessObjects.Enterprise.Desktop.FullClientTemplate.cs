@@ -11,6 +11,7 @@ namespace BusinessObjects.Enterprise.Desktop
     : AlraLios.Enterprise.InfoObject
     , System.IDisposable
   {
+    private BusinessObjects.Enterprise.Desktop.ISFullClientTemplate m_Impl;
     #region Public Methods
 
     /// <summary>

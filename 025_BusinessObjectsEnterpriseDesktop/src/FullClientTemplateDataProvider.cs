@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplateDataProvider : MarshalByRefObject, IDisposable
 	{
+		private ISFullClientDataProvider m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplateDataProviders : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISFullClientDataProviders m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplatePrinterOptions : MarshalByRefObject, IDisposable
 	{
+		private ISFullClientPrinterOptions m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplatePrompt : MarshalByRefObject, IDisposable
 	{
+		private ISFullClientPrompt m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

@@ -9,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplatePromptValues : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISFullClientPromptValues m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

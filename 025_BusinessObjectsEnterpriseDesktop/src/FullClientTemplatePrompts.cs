@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// </summary>
 	public partial class FullClientTemplatePrompts : MarshalByRefObject, IDisposable, IEnumerable
 	{
+		private ISFullClientPrompts m_Impl;
 		/// <summary>
 		/// Returns the underlying wrapper for a COM object.
 		/// </summary>

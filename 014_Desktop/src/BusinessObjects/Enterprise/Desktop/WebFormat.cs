@@ -10,6 +10,7 @@ namespace BusinessObjects.Enterprise.Desktop
   /// </summary>
   public partial class WebFormats : MarshalByRefObject, IDisposable, System.Collections.IEnumerable
   {
+    private ISWebFormats m_Impl;
     /// <summary>
     /// Returns a fresh runtime callable wrapper for the same COM object, so the caller can release
     /// it without disposing this wrapper's own reference.
@@ -162,6 +163,7 @@ namespace BusinessObjects.Enterprise.Desktop
   /// </summary>
   public partial class WebFormat : MarshalByRefObject, IDisposable
   {
+    private ISWebFormat m_Impl;
     /// <summary>
     /// Gives a separate wrapper over the same COM object, with the reference count balanced the
     /// same way as in WebFormats.

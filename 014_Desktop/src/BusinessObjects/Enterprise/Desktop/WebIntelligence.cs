@@ -44,6 +44,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class WebIntelligence : InfoObject, IDisposable
 	{
+		private ISWebIntelligence m_Impl;
 		internal ISWebIntelligence Interface
 		{
 			get
