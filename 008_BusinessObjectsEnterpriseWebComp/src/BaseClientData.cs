@@ -50,6 +50,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
                         len -= retValue;
                         retValue = stream.Read(postData, offset, len);
                     }
+                    stream.Seek(0, SeekOrigin.Begin); // SaveFile and BinaryRead read the body again
                 }
                 catch(IOException e1)
                 {

@@ -346,7 +346,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 		protected internal virtual void setMimeType ( String filename, HttpContext context )
 		{
-			string contentType = context.Request.ContentType;
+			string contentType = MimeMapping.GetMimeMapping(filename);
 			if( contentType == null || contentType.Length <= 0 )
 			{
 				contentType = "text/html";
@@ -375,15 +375,12 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 				setMimeType(filename, context);
 
 				Stream outStream = context.Response.OutputStream; 
-				StreamWriter sw = new StreamWriter(outStream);
 				fileStream = new FileStream(filename, System.IO.FileMode.Open, FileAccess.Read);
-				StreamReader sr = new StreamReader(fileStream);
-				
-	        		while (sr.Peek() != -1)
-		        	{
-					string line = sr.ReadToEnd();
-					sw.Write(line);
-					sw.Flush();
+				byte[] buffer = new byte[MAX_BUF_SIZE];
+				int read;
+				while ((read = fileStream.Read(buffer, 0, buffer.Length)) > 0)
+				{
+					outStream.Write(buffer, 0, read);
 				}
 
 				outStream.Flush();

@@ -82,6 +82,19 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 		}
 
+		/// <summary>
+		/// As Initialize(), with the log file the configuration names (the "log" setting).
+		/// </summary>
+		public unsafe static void Initialize(string logPath)
+		{
+			if (Module.gLogger == null)
+			{
+				SLoggerInitialize* logger = (SLoggerInitialize*) Module.@new(1u);
+				Module.jy(logPath);
+				Module.gLogger = logger;
+			}
+		}
+
 	}
 
 }

@@ -80,6 +80,14 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 		}
 
+		/// <summary>
+		/// The message for a web component's error code; null when the code has none.
+		/// </summary>
+		public static string LoadStringW(int errorCode)
+		{
+			return (string) Module.gStrings[errorCode];
+		}
+
 	}
 
 }
