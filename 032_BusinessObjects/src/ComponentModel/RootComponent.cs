@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 
 
-using BusinessObjects.Security;
 
 namespace BusinessObjects.ComponentModel
 {

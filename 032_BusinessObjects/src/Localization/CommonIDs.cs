@@ -22,9 +22,7 @@ namespace BusinessObjects.Localization
 		/// </summary>
 		public static string GetLabel(int key)
 		{
-			// For a Keys value this path is reached through GetLabel(string), which answers "???"
-			// instead of null, so the marker branch below only runs if that fallback changes.
-			string label = GetLabel((Keys)key);
+			string label = System.Enum.IsDefined(typeof(Keys), key) ? GetLabel((Keys)key) : null;
 			if (label == null)
 			{
 				Logging.Log.WriteLineForCategory("Localization", "Impossible to find a value for '{0}'", key);

@@ -592,16 +592,18 @@ namespace BusinessObjects.Logging
         }
 
         /// <summary>
-        /// Only checks whether the category is enabled; nothing is written.
+        /// Writes through Log when the category is enabled.
         /// </summary>
         public void Write(string pattern, params object[] p)
         {
             if (false == Log.CategoryIsEnabled(_category)) return;
+            Log.WriteForCategory(_category, pattern, p);
         }
 
         public void WriteLine(string pattern, params object[] p)
         {
             if (false == Log.CategoryIsEnabled(_category)) return;
+            Log.WriteLineForCategory(_category, pattern, p);
         }
     }
 

@@ -41,6 +41,7 @@ namespace BusinessObjects.Common.Editors
 			_tableStyle = tableStyle;
 			_edSvc		= service;
 			_editor		= editor;
+			InitializeComponent();
 		}
 
 		private void InitializeComponent()

@@ -71,6 +71,16 @@ namespace BusinessObjects.Common.Editors
             return ts;
         }
 
+        //returns the skins in the cache
+        internal static object[] GetSkins()
+        {
+            if (_skins == null)
+                return new object[0];
+            object[] skins = new object[_skins.Count];
+            _skins.Values.CopyTo(skins, 0);
+            return skins;
+        }
+
         public static TablePreviewEventHandler TablePreviewChanged = null;
     }
 }

@@ -1064,7 +1064,7 @@ namespace BusinessObjects.Common.Editors
 			fontEditor.Enabled = (_editedBlock != _tableStyle.dimmed);
 			colorEditor.Enabled = (_editedBlock != _tableStyle.dimmed);
 			txtName.Enabled = (_editedBlock != _tableStyle.dimmed);
-			lblAlpha.Visible = (_editedBlock != _tableStyle.dimmed);
+			lblAlpha.Visible = (_editedBlock == _tableStyle.dimmed);
 			this.Refresh();
 		}
 

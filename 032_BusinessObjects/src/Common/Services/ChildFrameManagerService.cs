@@ -126,8 +126,10 @@ namespace BusinessObjects.Common.Services {
             if (this.ActiveFrameChangedEvent == null)
                 return;
 
-            // notify the new frame is about to be selected
-            ActiveFrameEventArgs evt = new ActiveFrameEventArgs(e.PreviousActiveDocument.Guid, e.NewActiveDocument.Guid);
+            // notify the new frame is about to be selected; Guid.Empty stands for no document
+            ActiveFrameEventArgs evt = new ActiveFrameEventArgs(
+                e.PreviousActiveDocument == null ? Guid.Empty : e.PreviousActiveDocument.Guid,
+                e.NewActiveDocument == null ? Guid.Empty : e.NewActiveDocument.Guid);
             this.ActiveFrameChangedEvent.Invoke(this, evt);
         }
 
@@ -214,8 +216,9 @@ namespace BusinessObjects.Common.Services {
             DockControl childFrame = this._childFrames[keyName] as DockControl;
             if (childFrame == null)
                 return null;
-            // Returns the first child control, which is the content handed to AddChildFrame; title
-            // is never written.
+            // Returns the first child control, which is the content handed to AddChildFrame, and
+            // the frame's title.
+            title = childFrame.Text;
             return childFrame.Controls[0];
         }
 

@@ -29,7 +29,7 @@ namespace BusinessObjects.Common.Services
 				// not created here.
 				case SpecialFolder.ApplicationData:
 					return System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), 
-											 @"Business Objects\Business Objects 6.0");
+											 System.IO.Path.Combine("Business Objects", "Business Objects 6.0"));
 				case SpecialFolder.Document:
 					return System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), @"My Business Objects Documents");
 				// Unknown folder kinds return null, so callers must check the result.

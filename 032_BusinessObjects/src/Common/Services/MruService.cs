@@ -200,7 +200,7 @@ namespace BusinessObjects.Common.Services
 			catch(IOException ioE)
 			{
 				result = false;
-				Logging.Log.WriteLineForCategory("Application", "SaveToDisk fails...\r\n {0}" + ioE.Message);
+				Logging.Log.WriteLineForCategory("Application", "SaveToDisk fails...\r\n {0}", ioE.Message);
 			}
 			finally
 			{

@@ -25,7 +25,8 @@ namespace BusinessObjects.Common.Services
 			// first look in install folder (for predefined plug-ins)
 			LoadPlugins( Path.Combine( fileService.GetFolder( SpecialFolder.Installation ), "plugins" ), "*.dll" );
 
-			// then in user application data folder 
+			// then in user application data folder, created if needed
+			GetUserPlugInsList();
 			LoadPlugins( Path.Combine( fileService.GetFolder( SpecialFolder.ApplicationData ), "plugins" ), "*.dll" );
 		}
 
@@ -247,8 +248,8 @@ namespace BusinessObjects.Common.Services
 			}
 
 			// add it to list
-			_registeredTypes.Add( serviceInterface );
 			_serviceContainer.AddService( serviceInterface, service );
+			_registeredTypes.Add( serviceInterface );
 
 			// log
 			Logging.Log.WriteLineForCategory( "Application", "Service {0} is started", serviceInterface.ToString() ); 
