@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Admin
 	using AlraLios.Enterprise.Desktop;
 	public partial class WebiServerAdmin : System.MarshalByRefObject, System.IDisposable
 	{
+		private ISWebiServerAdmin m_Impl;
 		/// <summary>
 		/// Each read asks the component again for ISWebiServerAdmin instead of returning m_Impl, so
 		/// callers get a fresh cast of the same object. It does not check for disposal, unlike the

@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Admin
 
 	public partial class DocProcessingProcAdmin : System.MarshalByRefObject, IDisposable 
 	{
+		private ISDocProcessingProcAdmin m_Impl;
 		/// <summary>
 		/// Re-queries the wrapped COM object for this interface and returns a fresh typed wrapper
 		/// around the same server object. Release balances the reference added by
@@ -570,6 +571,7 @@ namespace BusinessObjects.Enterprise.Admin
 
 	public partial class DocProcessingCacheAdmin : System.MarshalByRefObject, IDisposable 
 	{
+		private ISDocProcessingCacheAdmin m_Impl;
 		/// <summary>
 		/// Same conversion as in the processing admin: the shared wrapper is re-queried for the
 		/// cache interface, and the extra IUnknown reference is released.
@@ -1051,6 +1053,7 @@ namespace BusinessObjects.Enterprise.Admin
 
 	public partial class DocProcessingProcServerConnections : System.MarshalByRefObject, System.IDisposable, IEnumerable 
 	{
+		private ISDocProcessingProcServerConnections m_Impl;
 		/// <summary>
 		/// Returns a new typed wrapper for the same server list. The temporary IUnknown reference
 		/// is released before returning.
@@ -1187,6 +1190,7 @@ namespace BusinessObjects.Enterprise.Admin
 
 	public partial class DocProcessingProcServerConnection : System.MarshalByRefObject, System.IDisposable 
 	{
+		private ISDocProcessingProcServerConnection m_Impl;
 		/// <summary>
 		/// Returns a new typed wrapper for the same connection object, after releasing the
 		/// temporary IUnknown reference.

@@ -2,6 +2,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
   public partial class Agnostic : AlraLios.Enterprise.InfoObject, System.IDisposable, ISAgnostic
   {
+    private BusinessObjects.Enterprise.Desktop.Internal.ISAgnostic m_Impl;
     // Constructor, destructor, etc.
     internal ISAgnostic Interface
     {

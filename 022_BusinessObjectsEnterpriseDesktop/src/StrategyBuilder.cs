@@ -20,6 +20,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	#region public class StrategyBuilder : AlraLios.Enterprise.InfoObject,
 	public partial class StrategyBuilder : AlraLios.Enterprise.InfoObject,System.IDisposable, BusinessObjects.Enterprise.Desktop.ISStrategyBuilder
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISStrategyBuilder m_Impl;
 		internal BusinessObjects.Enterprise.Desktop.ISStrategyBuilder Interface
 		{
 			get

@@ -2,8 +2,6 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     using System;
     using AlraLios.Enterprise;
-    using AlraLios.Enterprise.Internal;
-    using Internal = BusinessObjects.Enterprise.Desktop.Internal;
     using System.Runtime.InteropServices;
     
     /// <summary>
@@ -11,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
     /// </summary>
     public partial class Designer : InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISDesigner
     {
+        private Internal.ISDesigner m_Impl;
         internal ISDesigner Interface
         {
             get

@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 
 	public partial class AssociationDefinition : AlraLios.Enterprise.InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISAssociationDefinition 
 	{
+		private Internal.ISAssociationDefinition m_Impl;
 		/// <summary>
 		/// Each read returns a new AssociationDefinition wrapper, which the caller disposes
 		/// separately from this one.
@@ -64,7 +65,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal AssociationDefinition (Internal.ISAssociationDefinition impl) : base(impl)
+		internal AssociationDefinition (Internal.ISAssociationDefinition impl) : base((AlraLios.Enterprise.Internal.ISInfoObject)impl)
 		{
 			this.m_Impl = impl;
 		}

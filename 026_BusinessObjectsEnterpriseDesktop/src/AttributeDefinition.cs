@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 
 	public partial class AttributeDefinition : AlraLios.Enterprise.InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISAttributeDefinition 
 	{
+		private Internal.ISAttributeDefinition m_Impl;
 
 		/// <summary>
 		/// Each read returns a new AttributeDefinition that owns its own runtime callable wrapper,
@@ -64,7 +65,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal AttributeDefinition(Internal.ISAttributeDefinition impl) : base(impl)
+		internal AttributeDefinition(Internal.ISAttributeDefinition impl) : base((AlraLios.Enterprise.Internal.ISInfoObject)impl)
 		{
 			this.m_Impl = impl;
 		}

@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 
 	public partial class AttributeValue : AlraLios.Enterprise.InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISAttributeValue 
 	{
+		private Internal.ISAttributeValue m_Impl;
 
 		/// <summary>
 		/// Each read wraps a fresh runtime callable wrapper in a new AttributeValue, which the
@@ -65,7 +66,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal AttributeValue(Internal.ISAttributeValue impl) : base(impl)
+		internal AttributeValue(Internal.ISAttributeValue impl) : base((AlraLios.Enterprise.Internal.ISInfoObject)impl)
 		{
 			this.m_Impl = impl;
 		}

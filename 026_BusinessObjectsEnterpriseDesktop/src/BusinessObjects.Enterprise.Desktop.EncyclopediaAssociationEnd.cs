@@ -2,7 +2,6 @@ using System;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
 using BusinessObjects.Enterprise.Desktop.Internal;
-using AlraLios.Enterprise.Internal;
 using AlraLios.Enterprise.EnterpriseRuntime;
 
 namespace BusinessObjects.Enterprise.Desktop 
@@ -10,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class AssociationEnd 
 		: AlraLios.Enterprise.InfoObject, ISAssociationEnd, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISAssociationEnd m_Impl;
 		/// <summary>
 		/// Creates an independent wrapper over a new runtime callable wrapper for the same COM
 		/// object.

@@ -2,7 +2,6 @@ using System;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
 using BusinessObjects.Enterprise.Desktop.Internal;
-using AlraLios.Enterprise.Internal;
 using AlraLios.Enterprise.EnterpriseRuntime;
 
 namespace BusinessObjects.Enterprise.Desktop 
@@ -10,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class AssociationEndDefinition 
 		: AlraLios.Enterprise.InfoObject, ISAssociationEndDefinition, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISAssociationEndDefinition m_Impl;
 		/// <summary>
 		/// Returns a separate wrapper with its own runtime callable wrapper; the two must be
 		/// disposed independently.

@@ -2,7 +2,6 @@ using System;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
 using BusinessObjects.Enterprise.Desktop.Internal;
-using AlraLios.Enterprise.Internal;
 using AlraLios.Enterprise.EnterpriseRuntime;
 
 namespace BusinessObjects.Enterprise.Desktop 
@@ -10,6 +9,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class AssociationInstance 
 		: AlraLios.Enterprise.InfoObject, ISAssociationInstance, IDisposable
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISAssociationInstance m_Impl;
 		/// <summary>
 		/// Builds a second wrapper over a fresh runtime callable wrapper, so disposing it does not
 		/// release this object's m_Impl.

@@ -1,6 +1,5 @@
 using System;
 using AlraLios.Enterprise;
-using AlraLios.Enterprise.Internal;
 using AlraLios.Enterprise.EnterpriseRuntime;
 using BusinessObjects.Enterprise.Desktop;
 using BusinessObjects.Enterprise.Desktop.Internal;

@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 
 	public partial class Topic : AlraLios.Enterprise.InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISTopic 
 	{
+		private Internal.ISTopic m_Impl;
 
 		/// <summary>
 		/// Each read returns a new Topic wrapper over a fresh runtime callable wrapper. The caller
@@ -64,7 +65,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal Topic (Internal.ISTopic impl) : base(impl)
+		internal Topic (Internal.ISTopic impl) : base((AlraLios.Enterprise.Internal.ISInfoObject)impl)
 		{
 			this.m_Impl = impl;
 		}

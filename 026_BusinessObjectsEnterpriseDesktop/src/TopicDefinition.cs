@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 
 	public partial class TopicDefinition : AlraLios.Enterprise.InfoObject, IDisposable, BusinessObjects.Enterprise.Desktop.ISTopicDefinition 
 	{
+		private Internal.ISTopicDefinition m_Impl;
 		/// <summary>
 		/// Each read builds a new wrapper around a fresh runtime callable wrapper for the same COM
 		/// identity, so two reads return two distinct objects and each one must be disposed
@@ -70,7 +71,7 @@ namespace BusinessObjects.Enterprise.Desktop {
 		/// <summary>
 		/// For internal usage only.
 		/// </summary>
-		internal TopicDefinition(Internal.ISTopicDefinition impl) : base(impl)
+		internal TopicDefinition(Internal.ISTopicDefinition impl) : base((AlraLios.Enterprise.Internal.ISInfoObject)impl)
 		{
 			this.m_Impl = impl;
 		}

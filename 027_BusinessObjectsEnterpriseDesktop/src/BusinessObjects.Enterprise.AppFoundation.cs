@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 public partial class AppFoundation : AlraLios.Enterprise.InfoObject, System.IDisposable, ISAppFoundation
 {
+	private BusinessObjects.Enterprise.Desktop.Internal.ISAppFoundation m_Impl;
 	#region Accessors for this instance
 
 	internal ISAppFoundation Interface

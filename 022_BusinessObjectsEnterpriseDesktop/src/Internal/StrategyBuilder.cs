@@ -8,7 +8,7 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 {
     #region ISStrategyBuilderBase
     /// <summary>
-    /// Only ShowPoweredByLogo lives on this base interface; ISStrategyBuilder declares none of it.
+    /// Only ShowPoweredByLogo lives on this base interface; ISStrategyBuilder repeats it flat.
     /// </summary>
     [ComImport]
     [Guid("0E7CE425-782D-4724-BDDA-E30E45ADA6D0")]
@@ -163,6 +163,28 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Files RemoveSourceFiles();
+        [DispId(100)]
+        bool ShowPoweredByLogo
+        {
+            [DispId(100)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [DispId(100)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+    }
+    #endregion
+    #region StrategyBuilder
+    /// <summary>
+    /// Coclass interface of the strategy-builder plug-in (same IID as ISStrategyBuilder); COM_CLASS
+    /// casts to it.
+    /// </summary>
+    [ComImport]
+    [Guid("31FFEEBF-58A1-4291-9995-516C04A7E6B1")]
+    public interface StrategyBuilder : ISStrategyBuilder
+    {
     }
     #endregion
 }

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using AlraLios.Enterprise;
+using BusinessObjects.Enterprise.Desktop;
+using Xunit;
+using Internal = BusinessObjects.Enterprise.Desktop.Internal;
+
+namespace PluginWrappers.Tests
+{
+	public class AgnosticTests
+	{
+		static Agnostic Make(ComFake fake)
+		{
+			Agnostic agnostic = new Agnostic(fake.As<Internal.ISAgnostic>());
+			GC.SuppressFinalize(agnostic);
+			return agnostic;
+		}
+
+		[Fact]
+		public void DisposedWrapperThrowsObjectDisposed()
+		{
+			Agnostic agnostic = new Agnostic((Internal.ISAgnostic)null);
+			GC.SuppressFinalize(agnostic);
+			ObjectDisposedException e = Assert.Throws<ObjectDisposedException>(() => agnostic.MimeType);
+			Assert.Equal(typeof(Agnostic).FullName, e.ObjectName);
+			Assert.Throws<ObjectDisposedException>(() => agnostic.SetDeliveryRuleResults(3, true));
+			Assert.Throws<ObjectDisposedException>(() => agnostic.CorporateCategories);
+		}
+
+		[Fact]
+		public void RelatedObjectsComeBackWrappedOrNull()
+		{
+			Agnostic agnostic = Make(new ComFake()
+				.On("get_FilesEx", args => null)
+				.On("get_SourceFiles", args => new ComFake().As<AlraLios.Enterprise.Internal.Files>())
+				.On("get_CorporateCategories", args => null)
+				.On("get_PersonalCategories", args => new ComFake().As<AlraLios.Enterprise.Internal.ISObjectRelativeIDs>())
+				.On("get_StreamingFile", args => new ComFake().As<AlraLios.Enterprise.Internal.ISStreamingFile>()));
+			Assert.Null(agnostic.GetFilesEx("en", default(CeLocaleOptions)));
+			Assert.IsType<Files>(agnostic.GetSourceFiles(default(CeLocaleOptions)));
+			Assert.Null(agnostic.CorporateCategories);
+			Assert.IsType<ObjectRelativeIDs>(agnostic.PersonalCategories);
+			Assert.IsType<StreamingFile>(agnostic.StreamingFile);
+			Assert.Null(agnostic.FormatInfos);
+		}
+
+		[Fact]
+		public void ContentWrittenIsReadBackInSuccessiveChunks()
+		{
+			Agnostic agnostic = Make(new ComFake());
+			agnostic.WriteContent(new MemoryStream(new byte[] { 1, 2, 3, 4, 5 }));
+			Assert.Equal(5, agnostic.GetStreamLength());
+
+			byte[] buffer = new byte[8];
+			Assert.Equal(3, agnostic.ReadContent(buffer, 0, 3));
+			Assert.Equal(2, agnostic.ReadContent(buffer, 3, 3));
+			Assert.Equal(0, agnostic.ReadContent(buffer, 5, 3));
+			Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 0, 0, 0 }, buffer);
+		}
+	}
+}

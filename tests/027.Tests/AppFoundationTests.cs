@@ -1,0 +1,33 @@
+using System;
+using AlraLios.Enterprise;
+using BusinessObjects.Enterprise.Desktop;
+using Xunit;
+using Internal = BusinessObjects.Enterprise.Desktop.Internal;
+
+namespace PluginWrappers.Tests
+{
+	public class AppFoundationTests
+	{
+		[Fact]
+		public void DisposedWrapperThrowsObjectDisposed()
+		{
+			AppFoundation foundation = new AppFoundation((Internal.ISAppFoundation)null);
+			GC.SuppressFinalize(foundation);
+			ObjectDisposedException e = Assert.Throws<ObjectDisposedException>(() => foundation.ShowPoweredByLogo);
+			Assert.Equal(typeof(AppFoundation).FullName, e.ObjectName);
+			Assert.Throws<ObjectDisposedException>(() => foundation.GetSourceFiles(default(CeLocaleOptions)));
+		}
+
+		[Fact]
+		public void FilesComeBackWrappedOrNull()
+		{
+			ComFake fake = new ComFake()
+				.On("get_FilesEx", args => null)
+				.On("get_SourceFiles", args => new ComFake().As<AlraLios.Enterprise.Internal.Files>());
+			AppFoundation foundation = new AppFoundation(fake.As<Internal.ISAppFoundation>());
+			GC.SuppressFinalize(foundation);
+			Assert.Null(foundation.GetFilesEx("en", default(CeLocaleOptions)));
+			Assert.IsType<Files>(foundation.GetSourceFiles(default(CeLocaleOptions)));
+		}
+	}
+}
