@@ -15,6 +15,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// <threading>Not guaranteed to be thread safe</threading>
 	public partial class ProfileTarget : System.MarshalByRefObject, System.IDisposable, ISProfileTarget
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISProfileTarget m_Impl;
 		internal ISProfileTarget Interface
 		{
 			get
@@ -175,6 +176,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// <threading>Not guaranteed to be thread safe</threading>
 	public partial class ProfileTargets : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISProfileTargets
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISProfileTargets m_Impl;
 		/// <summary>
 		/// This enumerator wraps each raw COM item in a new ProfileTarget, so a foreach loop yields
 		/// managed wrappers rather than COM objects.
@@ -388,6 +390,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// <threading>Not guaranteed to be thread safe</threading>
 	public partial class Profile : AlraLios.Enterprise.InfoObject, System.IDisposable, ISProfile
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISProfile m_Impl;
 		internal ISProfile Interface
 		{
 			get
@@ -948,6 +951,42 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(60)]
 		AlraLios.Enterprise.Internal.Files RemoveSourceFiles();
+
+		[DispId(100)]
+		ProfileTargets ProfileTargets
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(100)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(101)]
+		AlraLios.Enterprise.Internal.ObjectRelativeIDs Principals
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(101)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(102)]
+		AlraLios.Enterprise.Internal.ObjectRelativeIDs Publications
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(102)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+	}
+
+	/// <summary>
+	/// Coclass interface of the profile plug-in (same IID as ISProfile).
+	/// </summary>
+	[Guid("E7E2179A-E501-47E7-AD00-B2379A3069F0")]
+	[ComImport]
+	public interface Profile : ISProfile
+	{
 	}
 
 	/// <summary>
@@ -1025,6 +1064,23 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		ProfileTargets Clone();
 
+		[DispId(0x60020004)]
+		int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(0x60020004)]
+			get;
+		}
+
+		[DispId(0)]
+		ProfileTarget this[[In, MarshalAs(UnmanagedType.Struct)] object Index]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(0)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		/// <summary>
 		/// DISPID -4 is the standard COM id for NewEnum; the custom marshaler turns the returned
 		/// IEnumVARIANT into an IEnumerator.
@@ -1053,5 +1109,71 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void Clear();
+	}
+
+	/// <summary>
+	/// Coclass interface of the target collection (same IID as ISProfileTargets).
+	/// </summary>
+	[Guid("33A36B49-9100-48AD-818F-666FFD0F9ED3"), CoClass(typeof(ProfileTargetsClass))]
+	[ComImport]
+	public interface ProfileTargets : ISProfileTargets
+	{
+	}
+
+	/// <summary>
+	/// One target of a profile value. No file here gives its IID or DispIds: the IID below is a
+	/// placeholder that must be replaced by the type library's, and the DispIds follow the order of
+	/// the public ISProfileTarget.
+	/// </summary>
+	[Guid("C4EAE97D-113D-4D32-8812-D38E5CD1AB80"), TypeLibType((short)0x1040)]
+	[ComImport]
+	public interface ISProfileTarget
+	{
+		[DispId(1)]
+		int TargetID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1)]
+			[param: In]
+			set;
+		}
+
+		[DispId(2)]
+		string Variable
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(2)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(2)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(3)]
+		string UniverseClass
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(3)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(3)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+	}
+
+	/// <summary>
+	/// Coclass interface of a profile target (same IID as ISProfileTarget).
+	/// </summary>
+	[Guid("C4EAE97D-113D-4D32-8812-D38E5CD1AB80")]
+	[ComImport]
+	public interface ProfileTarget : ISProfileTarget
+	{
 	}
 }

@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
     
     public partial class Universe : AlraLios.Enterprise.InfoObject, System.IDisposable, ISUniverse
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISUniverse m_Impl;
         
         /// <summary>
         /// Each read builds a fresh Universe over a new runtime callable wrapper for the same COM
@@ -285,7 +286,7 @@ namespace BusinessObjects.Enterprise.Desktop
             }
             // The Files wrapper built below takes the COM result, and KeepAlive runs before the
             // wrap because only m_Impl needs to stay alive across the call.
-            AlraLios.Enterprise.Internal.ISFiles ret = this.m_Impl.get_FilesEx(bstrLocale, locOptions);
+            AlraLios.Enterprise.Internal.ISFiles ret = this.m_Impl.get_FilesEx(bstrLocale, ((AlraLios.Enterprise.Internal.CeLocaleOptions)(locOptions)));
             System.GC.KeepAlive(this.m_Impl);
             if ((ret == null))
             {
@@ -299,7 +300,7 @@ namespace BusinessObjects.Enterprise.Desktop
             {
                 throw new System.ObjectDisposedException(this.GetType().ToString());
             }
-            AlraLios.Enterprise.Internal.ISFiles ret = this.m_Impl.get_SourceFiles(locOptions);
+            AlraLios.Enterprise.Internal.ISFiles ret = this.m_Impl.get_SourceFiles(((AlraLios.Enterprise.Internal.CeLocaleOptions)(locOptions)));
             System.GC.KeepAlive(this.m_Impl);
             if ((ret == null))
             {

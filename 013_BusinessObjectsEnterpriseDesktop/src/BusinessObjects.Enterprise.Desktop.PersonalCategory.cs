@@ -7,6 +7,7 @@ using AlraLios.Enterprise;
     /// </summary>
 	public partial class PersonalCategory : InfoObject, IDisposable, ISPersonalCategory
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISPersonalCategory m_Impl;
 		/// <summary>
 		///   Returns the interface of this object.
 		/// </summary>
@@ -468,10 +469,28 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AlraLios.Enterprise.Internal.Files RemoveSourceFiles();
+        [DispId(101)]
+        object Path { [MethodImpl(MethodImplOptions.InternalCall)]
+                  [return: MarshalAs(UnmanagedType.Struct)]
+                  [DispId(101)]
+                  get; }
+        [DispId(102)]
+        ObjectRelativeIDs Documents { [MethodImpl(MethodImplOptions.InternalCall)]
+                                      [return: MarshalAs(UnmanagedType.Interface)]
+                                      [DispId(102)]
+                                      get; }
     }
     /// <summary>
-    /// Path and Documents are declared here with DispIds 101 and 102, separate from the DispIds in
-    /// ISPersonalCategory.
+    /// Coclass interface of the personal category plug-in (same IID as ISPersonalCategory).
+    /// </summary>
+    [Guid("BB32B5CF-0F53-4EC1-8C80-BA3FEA1ABD1F")]
+    [ComImport]
+    public interface PersonalCategory : ISPersonalCategory
+    {
+    }
+    /// <summary>
+    /// Path and Documents are declared here with DispIds 101 and 102; ISPersonalCategory repeats
+    /// them flat after its InfoObject members.
     /// </summary>
     [TypeLibType(4160)]
     [ComImport]

@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	/// <seealso cref='AlraLios.Enterprise.InfoObject'></seealso>
 	public partial class InfoView : AlraLios.Enterprise.InfoObject, System.IDisposable, BusinessObjects.Enterprise.Desktop.ISInfoView
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISInfoView m_Impl;
 		/// <summary>
 		///  Retrieves the underlying raw COM interface or CPP Interface 
 		/// </summary>

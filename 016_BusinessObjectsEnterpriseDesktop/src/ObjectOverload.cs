@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class ObjectOverload : System.MarshalByRefObject, System.IDisposable, ISObjectOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISObjectOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Returns a new wrapper over a typed runtime callable wrapper obtained through the object's

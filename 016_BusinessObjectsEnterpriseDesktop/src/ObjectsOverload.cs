@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class ObjectsOverload : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISObjectsOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISObjectsOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Builds a separate collection wrapper over a fresh typed reference; the extra IUnknown

@@ -16,6 +16,7 @@ using AlraLios.Enterprise;
 /// </summary>
 public partial class Overload : InfoObject, IDisposable, ISOverload
 {
+	private Internal.ISOverload m_Impl;
 	/// <summary>
 	/// This returns a separate wrapper over the same native object, typed as the public interface,
 	/// rather than this instance. Disposing the returned object never invalidates this one.
@@ -701,7 +702,7 @@ public partial class Overload : InfoObject, IDisposable, ISOverload
 	{
 	AlraLios.Enterprise.Internal.ISFiles impl;
 	if (m_Impl == null) throw new ObjectDisposedException(this.GetType().ToString());
-		impl = m_Impl.get_FilesEx(bstrLocale, locOptions);
+		impl = m_Impl.get_FilesEx(bstrLocale, (AlraLios.Enterprise.Internal.CeLocaleOptions)locOptions);
 		GC.KeepAlive( m_Impl );
 	if (impl == null) return null;
 		return new Files(impl);
@@ -716,7 +717,7 @@ public partial class Overload : InfoObject, IDisposable, ISOverload
 	{
 	AlraLios.Enterprise.Internal.ISFiles impl;
 	if (m_Impl == null) throw new ObjectDisposedException(this.GetType().ToString());
-		impl = m_Impl.get_SourceFiles(locOptions);
+		impl = m_Impl.get_SourceFiles((AlraLios.Enterprise.Internal.CeLocaleOptions)locOptions);
 		GC.KeepAlive( m_Impl );
 	if (impl == null) return null;
 		return new Files(impl);
@@ -1081,6 +1082,12 @@ public interface ISObjectsOverload : IEnumerable
 [TypeLibFunc((short)0x0001)]
 [return:MarshalAs(UnmanagedType.Interface)]
 	ObjectsOverload Clone();
+
+[DispId(1610743812)]
+	int Count{ [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1610743812)] get; }
+
+[DispId(0)]
+	ObjectOverload this[[In, MarshalAs(UnmanagedType.Struct)] object Index]{ [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return:MarshalAs(UnmanagedType.Interface)] get; }
 
 /// <summary>
 /// DispId -4 is the standard DISPID_NEWENUM. The custom marshaler turns the returned COM enumerator

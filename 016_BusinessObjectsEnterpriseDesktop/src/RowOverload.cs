@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class RowOverload : System.MarshalByRefObject, System.IDisposable, ISRowOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISRowOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Returns a new RowOverload over a typed reference obtained through IUnknown; the temporary

@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class RowsOverload : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISRowsOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISRowsOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Returns a separate RowsOverload over a fresh typed reference; the AddRef from

@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class TableMappingOverload : System.MarshalByRefObject, System.IDisposable, ISTableMappingOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Returns a new TableMappingOverload over a typed reference from IUnknown; the temporary pointer

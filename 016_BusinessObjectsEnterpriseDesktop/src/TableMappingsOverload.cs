@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 public partial class TableMappingsOverload : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISTableMappingsOverload
 {
+   private BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingsOverload m_Impl;
 #region "Public utility"
   /// <summary>
   /// Builds a separate TableMappingsOverload over a fresh typed reference; the extra IUnknown

@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 	public partial class Category : InfoObject, IDisposable, ISCategory
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISCategory m_Impl;
 		/// <summary>
 		/// Each read builds a new Category over a fresh runtime callable wrapper, so callers get a
 		/// wrapper whose disposal does not release this instance's m_Impl.
@@ -139,7 +140,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		public AlraLios.Enterprise.Files GetFilesEx(string bstrLocale, AlraLios.Enterprise.CeLocaleOptions locOptions)
 		{
 			if(m_Impl == null) throw new System.ObjectDisposedException(this.GetType().ToString());
-			AlraLios.Enterprise.Internal.ISFiles rObj = m_Impl.get_FilesEx(bstrLocale, locOptions);
+			AlraLios.Enterprise.Internal.ISFiles rObj = m_Impl.get_FilesEx(bstrLocale, (AlraLios.Enterprise.Internal.CeLocaleOptions) locOptions);
 			GC.KeepAlive(m_Impl);
 			// A null COM result maps to null, not to an empty Files.
 			if(rObj == null) return null;
@@ -149,7 +150,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		public AlraLios.Enterprise.Files GetSourceFiles(AlraLios.Enterprise.CeLocaleOptions locOptions)
 		{
 			if(m_Impl == null) throw new System.ObjectDisposedException(this.GetType().ToString());
-			AlraLios.Enterprise.Internal.ISFiles rObj = m_Impl.get_SourceFiles(locOptions);
+			AlraLios.Enterprise.Internal.ISFiles rObj = m_Impl.get_SourceFiles((AlraLios.Enterprise.Internal.CeLocaleOptions) locOptions);
 			GC.KeepAlive(m_Impl);
 			if(rObj == null) return null;
 			return new AlraLios.Enterprise.Files(rObj);

@@ -8,7 +8,7 @@ using System.IO;
 
 namespace AlraLios.Enterprise
 {
-	public class InfoObject : IDisposable
+	public class InfoObject : ISInfoObject, IDisposable
 	{
 		object m_Impl;
 		Properties m_Properties = new Properties();
@@ -29,9 +29,18 @@ namespace AlraLios.Enterprise
 			m_Impl = impl;
 		}
 
+		/// <summary>Wraps a COM object, or shares the object of another InfoObject.</summary>
 		public InfoObject( ISInfoObject impl )
 		{
-			m_Impl = impl;
+			InfoObject source = impl as InfoObject;
+			if ( source == null )
+			{
+				m_Impl = impl;
+				return;
+			}
+			m_Impl = source.m_Impl;
+			m_Properties = source.m_Properties;
+			m_Content = source.m_Content;
 		}
 
 		/// <summary>Drops the COM object; a second call does nothing more.</summary>

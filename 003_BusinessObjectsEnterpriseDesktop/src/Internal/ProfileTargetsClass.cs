@@ -71,5 +71,11 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ProfileTargets Clone();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        public virtual extern int Count { [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        public virtual extern ProfileTarget this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] { [global::System.Runtime.InteropServices.DispIdAttribute(0)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -158,6 +158,39 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         AlraLios.Enterprise.Internal.Files RemoveSourceFiles();
         
+        [System.Runtime.InteropServices.DispIdAttribute(101)]
+        int RevisionNumber
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(101)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(101)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(102)]
+        int LockerID
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(102)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(102)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(103)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs UserGroupOrderedIDs
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(103)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(104)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x41)))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -169,11 +202,72 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         AlraLios.Enterprise.Internal.InfoObject AggregatedOverload([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int PrincipalID);
         
+        [System.Runtime.InteropServices.DispIdAttribute(106)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs Webis
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(106)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(107)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs DataConnections
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(107)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(108)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs CoreUniverses
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(108)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(109)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs DerivedUniverses
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(109)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(110)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x41)))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         AlraLios.Enterprise.Internal.InfoObject ComputeAggregatedOverload([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int PrincipalID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlraLios.Enterprise.Internal.InfoObjects pOverloads, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool vbUseExplicitRights);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(111)]
+        bool AndOrOption
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(111)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(111)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(112)]
+        string ShortName
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(112)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(112)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         /// <summary>
         /// An out BSTR: the callee allocates it and the marshaller frees it after converting it to
@@ -182,6 +276,15 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.InteropServices.DispIdAttribute(113)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void BuildUniverseIdString([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbsUniverseIdString);
+    }
+    
+    /// <summary>
+    /// Coclass interface of the universe plug-in (same IID as ISUniverse).
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AD3E785A-A89D-4A9C-90DC-8D95120DED86")]
+    public interface Universe : ISUniverse
+    {
     }
     
     /// <summary>

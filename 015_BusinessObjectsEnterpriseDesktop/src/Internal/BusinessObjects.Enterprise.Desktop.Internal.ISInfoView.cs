@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using AlraLios.Enterprise.Internal;
 using BusinessObjects.Enterprise.Desktop.Internal;
 
@@ -215,5 +217,41 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		AlraLios.Enterprise.Internal.Files
  RemoveSourceFiles();
+		[DispId(100)]
+		int PagesPerIndex { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(100)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(100)] set; }
+		[DispId(0x65)]
+		CeInfoViewLogoModes LogoMode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x65)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x65)] set; }
+		[DispId(0x66)]
+		string LogoURL { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x66)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x66)] set; }
+		[DispId(0x67)]
+		bool UseHeaderColor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x67)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x67)] set; }
+		[DispId(0x68)]
+		string TopHeaderColor { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x68)] set; }
+		[DispId(0x69)]
+		string HeaderTextColor { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x69)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x69)] set; }
+		[DispId(0x6a)]
+		bool ShowPreferences { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6a)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x6a)] set; }
+		[DispId(0x6b)]
+		bool ShowTypeList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6b)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x6b)] set; }
+		[DispId(0x6c)]
+		bool ShowAdvancedDHTML { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6c)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x6c)] set; }
+		[DispId(0x6d)]
+		string StyleSheetFile { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6d)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x6d)] set; }
+		[DispId(0x6e)]
+		bool ShowScheduleFilters { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6e)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x6e)] set; }
+		[DispId(0x6f)]
+		CeInfoViewDefaultAction DefaultAction { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6f)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x6f)] set; }
+		[DispId(0x70)]
+		CeInfoViewViewer DefaultViewer { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x70)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x70)] set; }
+		[DispId(0x71)]
+		CeInfoViewDefaultNavigationView DefaultNavigationView { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x71)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(0x71)] set; }
+	}
+	/// <summary>
+	///  Coclass interface of the InfoView plug-in (same IID as ISInfoView).
+	/// </summary>
+	[System.Runtime.InteropServices.Guid("A2BD8D24-6A5E-47C4-AE52-3494ECBAC84C")]
+	[System.Runtime.InteropServices.ComImport]
+	public interface InfoView : ISInfoView
+	{
 	}
 }

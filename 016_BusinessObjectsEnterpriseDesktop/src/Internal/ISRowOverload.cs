@@ -3,11 +3,20 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// DispIds start at 4 and the declaration order fixes the vtable slots, so keep both unchanged.
+	/// DispIds start at 1 and the declaration order fixes the vtable slots, so keep both unchanged.
 	/// </summary>
 	[ComImport, Guid("AB2EFAF1-6DA6-49BA-87CF-91AB0D36AEB6"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ISRowOverload
 	{
+		[DispId(1)]
+		int RestrictedTableID { get; [param: In] set; }
+
+		[DispId(2)]
+		string RestrictedTableName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(3)]
+		string WhereClause { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
 		/// <summary>
 		/// ith is a position argument, shared with GetBranchNbAt.
 		/// </summary>

@@ -25,6 +25,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x60020003)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RowsOverload Clone();
+        [DispId(0x60020004)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020004)] get; }
+        [DispId(0)]
+        RowOverload this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// DispId -4 is the standard COM enumerator slot; the custom marshaler turns the native
         /// variant enumerator into an IEnumerator, which lets foreach work.

@@ -21,6 +21,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [DispId(0x60020003), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ObjectsOverload Clone();
+        [DispId(1610743812)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610743812)] get; }
+        [DispId(0)]
+        public virtual extern ObjectOverload this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// DispId -4 is the COM enumerator slot; the custom marshaler adapts the variant enumerator
         /// to IEnumerator.

@@ -14,6 +14,15 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
     [Guid("8BF2FF33-2BD1-4093-9C08-A55C5D79B164")]
     public class RowOverloadClass : ISRowOverload, RowOverload
     {
+        [DispId(1)]
+        public virtual extern int RestrictedTableID { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(2)]
+        public virtual extern string RestrictedTableName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(3)]
+        public virtual extern string WhereClause { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
         /// <summary>
         /// Each extern here is dispatched by its DispId, so the DispId must match the native
         /// interface even if the name changes.

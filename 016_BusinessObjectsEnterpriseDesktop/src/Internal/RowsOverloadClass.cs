@@ -33,6 +33,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RowsOverload Clone();
 
+        [DispId(1610743812)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+        [DispId(0)]
+        public virtual extern RowOverload this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// DispId -4 is the standard COM new-enum slot; the custom marshaler turns the native
         /// enumerator into an IEnumerator so foreach works.

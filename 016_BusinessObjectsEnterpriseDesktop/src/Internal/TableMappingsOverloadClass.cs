@@ -32,6 +32,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern TableMappingsOverload Clone();
 
+		[DispId(1610743812)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+		[DispId(0)]
+		public virtual extern TableMappingOverload this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// DispId -4 lets foreach walk the mappings through the enumerator marshaler.
 		/// </summary>
