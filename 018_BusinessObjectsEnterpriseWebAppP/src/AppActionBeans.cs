@@ -3,6 +3,8 @@ using System;
 
 public partial class AppActionBeans : MarshalByRefObject, IDisposable, IActionBeans
 {
+    private Internal.IActionBeans m_Impl;
+
     #region Interface
     /// <summary>
     /// Returns a fresh wrapper over the same native collection; disposing it does not dispose this

@@ -3,6 +3,8 @@ using System;
 
 public partial class AppActions : MarshalByRefObject, IDisposable, IActions
 {
+    private Internal.IActions m_Impl;
+
     #region Interface
     /// <summary>
     /// Builds a second managed wrapper over the same native object, so the copy and this instance

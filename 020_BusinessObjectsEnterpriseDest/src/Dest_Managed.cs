@@ -8,6 +8,7 @@ namespace BusinessObjects.Enterprise.Dest
     public partial class ManagedDestinations : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, 
         BusinessObjects.Enterprise.Dest.ISManagedDestinations
     {
+        private BusinessObjects.Enterprise.Dest.Internal.ISManagedDestinations m_Impl;
         
         /// <summary>
         /// Builds a second wrapper around a fresh runtime callable wrapper for the same native
@@ -166,6 +167,7 @@ namespace BusinessObjects.Enterprise.Dest
     public partial class ManagedSourceObjects : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, 
         BusinessObjects.Enterprise.Dest.ISManagedSourceObjects
     {
+        private BusinessObjects.Enterprise.Dest.Internal.ISManagedSourceObjects m_Impl;
         
         /// <summary>
         /// Same pattern as the destinations wrapper: a separate native reference is taken, so the

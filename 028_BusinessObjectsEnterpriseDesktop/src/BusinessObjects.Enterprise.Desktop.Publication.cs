@@ -2,6 +2,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
 	public partial class DynamicRecipientPerDocProfileMapping : System.MarshalByRefObject, System.IDisposable, ISDynamicRecipientPerDocProfileMapping
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientPerDocProfileMapping m_Impl;
 		internal ISDynamicRecipientPerDocProfileMapping Interface
 		{
 			get
@@ -157,6 +158,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class DynamicRecipientProviderColumn : System.MarshalByRefObject, System.IDisposable, ISDynamicRecipientProviderColumn
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientProviderColumn m_Impl;
 		/// <summary>
 		/// This builds the same kind of separately owned view as the mapping class above, with the
 		/// temporary IUnknown reference released straight away.
@@ -268,6 +270,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class PublicationDestinationPluginArtifact : System.MarshalByRefObject, System.IDisposable, ISPublicationDestinationPluginArtifact
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDestinationPluginArtifact m_Impl;
 		/// <summary>
 		/// This returns a new wrapper around the same COM class, which the caller disposes
 		/// separately.
@@ -588,6 +591,27 @@ namespace BusinessObjects.Enterprise.Desktop
 		AlraLios.Enterprise.PubDocumentVariableMappings PublicationDocumentVariableMappings { get; }
 	}
 
+	public interface ISPublicationDestinationPluginArtifact
+	{
+		int DistributionMode { get; set; }
+		string Format { get; set; }
+	}
+
+	public interface ISPublicationDestinationPluginArtifacts
+	{
+		PublicationDestinationPluginArtifact this[object index] { get; }
+		PublicationDestinationPluginArtifact Add();
+		void Delete(object index);
+		void Clear();
+		int Count { get; }
+	}
+
+	public interface ISPublicationDocumentProfileTarget
+	{
+		int DocumentID { get; set; }
+		AlraLios.Enterprise.PubDocumentVariableMappings PublicationDocumentVariableMappings { get; }
+	}
+
 	public interface ISPublicationDocumentProfileTargets
 	{
 		PublicationDocumentProfileTarget this[object index] { get; }
@@ -774,6 +798,8 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class DynamicRecipientPerDocProfileMappingClass : ISDynamicRecipientPerDocProfileMapping, DynamicRecipientPerDocProfileMapping
 	{
+		[System.Runtime.InteropServices.DispId(1)]
+		public virtual extern int SourceDocumentID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] set; }
 		/// <summary>
 		/// InternalCall extern members carry no managed body, and the runtime routes each call to
 		/// the COM object. The DispIds must match the type library.

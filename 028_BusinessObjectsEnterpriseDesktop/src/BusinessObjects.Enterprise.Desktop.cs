@@ -7,6 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class PublicationEventHandler : MarshalByRefObject, IDisposable, IEnumerable, ISPublicationEventHandler
 	{
+		private Internal.ISPublicationEventHandler m_Impl;
 		internal ISPublicationEventHandler Interface {
 			get {
 				// GetIUnknownForObject adds a reference to the COM object, and Release below gives
@@ -201,6 +202,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class PublicationEventHandlerInfo : MarshalByRefObject, IDisposable, ISPublicationEventHandlerInfo
 	{
+		private Internal.ISPublicationEventHandlerInfo m_Impl;
 		/// <summary>
 		/// GetIUnknownForObject adds a reference, and Release below balances it. The returned
 		/// wrapper shares the COM object but is disposed on its own.
@@ -381,6 +383,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class PublicationEventHandlerParams : MarshalByRefObject, IDisposable, ISPublicationEventHandlerParams
 	{
+		private Internal.ISPublicationEventHandlerParams m_Impl;
 		internal ISPublicationEventHandlerParams Interface {
 			get {
 				// The extra reference taken by GetIUnknownForObject is dropped by the Release that
@@ -493,6 +496,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class PublicationDynamicRecipient : MarshalByRefObject, IDisposable, ISPublicationDynamicRecipient
 	{
+		private Internal.ISPublicationDynamicRecipient m_Impl;
 		internal ISPublicationDynamicRecipient Interface {
 			get {
 				// Release balances the reference added by GetIUnknownForObject.
@@ -585,6 +589,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class DynamicRecipientPerDocProfileMappings : MarshalByRefObject, IDisposable, IEnumerable, ISDynamicRecipientPerDocProfileMappings
 	{
+		private Internal.ISDynamicRecipientPerDocProfileMappings m_Impl;
 		internal ISDynamicRecipientPerDocProfileMappings Interface {
 			get {
 				// Release balances GetIUnknownForObject, so reading this property leaves the
@@ -752,6 +757,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
 	public partial class DynamicRecipientProviderColumns : MarshalByRefObject, IDisposable, IEnumerable, ISDynamicRecipientProviderColumns
 	{
+		private Internal.ISDynamicRecipientProviderColumns m_Impl;
 		internal ISDynamicRecipientProviderColumns Interface {
 			get {
 				// Release gives back the reference added by GetIUnknownForObject.

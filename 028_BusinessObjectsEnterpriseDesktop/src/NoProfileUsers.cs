@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class NoProfileUsers : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISNoProfileUsers
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISNoProfileUsers m_Impl;
         /// <summary>
         /// Returns an independent wrapper over the same native list.
         /// </summary>

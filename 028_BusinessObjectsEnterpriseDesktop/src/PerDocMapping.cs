@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PerDocMapping : System.MarshalByRefObject, System.IDisposable, ISPerDocMapping
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMapping m_Impl;
         /// <summary>
         /// Returns a separate wrapper over the same COM object, independently disposable.
         /// </summary>

@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PerDocMappings : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISPerDocMappings
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMappings m_Impl;
         /// <summary>
         /// Returns a second, independently disposable wrapper over the same native collection.
         /// </summary>

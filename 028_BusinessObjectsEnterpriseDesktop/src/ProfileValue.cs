@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class ProfileValue : System.MarshalByRefObject,
 		System.IDisposable, ISProfileValue
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISProfileValue m_Impl;
 		/// <summary>
 		/// Gives a separate wrapper over the same native value, so disposing one does not null the
 		/// field of the other.

@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		System.IDisposable, System.Collections.IEnumerable,
 		ISProfileValues
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISProfileValues m_Impl;
 		/// <summary>
 		/// Builds a second wrapper over the same native object: the IUnknown round trip yields a
 		/// runtime callable wrapper typed like m_Impl, and the temporary reference it adds is

@@ -2,6 +2,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class Publication : AlraLios.Enterprise.InfoObject, System.IDisposable, ISPublication
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPublication m_Impl;
         /// <summary>
         /// Wraps an existing plugin object by getting a fresh typed runtime wrapper for the same
         /// COM object, instead of keeping the caller's reference as it stands.
@@ -561,14 +562,14 @@ namespace BusinessObjects.Enterprise.Desktop
 			
             }
         }
-        public AlraLios.Enterprise.CeOutputFormat OutputFormat 
+        public CeOutputFormat OutputFormat 
         {
             get
             {            
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				AlraLios.Enterprise.CeOutputFormat __retVal = m_Impl.OutputFormat;
+				CeOutputFormat __retVal = (CeOutputFormat)m_Impl.OutputFormat;
 				System.GC.KeepAlive(this.m_Impl);
 				return __retVal;
 			
@@ -578,7 +579,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				m_Impl.OutputFormat = value;
+				m_Impl.OutputFormat = (BusinessObjects.Enterprise.Desktop.Internal.CeOutputFormat)value;
 				System.GC.KeepAlive(this.m_Impl);
 			
             }
@@ -612,14 +613,14 @@ namespace BusinessObjects.Enterprise.Desktop
 				System.GC.KeepAlive(this.m_Impl);
 				return __retVal;
 			        }
-        public AlraLios.Enterprise.CeProfileResolutionType ProfileResolutionType 
+        public CeProfileResolutionType ProfileResolutionType 
         {
             get
             {            
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				AlraLios.Enterprise.CeProfileResolutionType __retVal = m_Impl.ProfileResolutionType;
+				CeProfileResolutionType __retVal = (CeProfileResolutionType)m_Impl.ProfileResolutionType;
 				System.GC.KeepAlive(this.m_Impl);
 				return __retVal;
 			
@@ -629,7 +630,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				m_Impl.ProfileResolutionType = value;
+				m_Impl.ProfileResolutionType = (BusinessObjects.Enterprise.Desktop.Internal.CeProfileResolutionType)value;
 				System.GC.KeepAlive(this.m_Impl);
 			
             }
@@ -750,14 +751,14 @@ namespace BusinessObjects.Enterprise.Desktop
 				System.GC.KeepAlive(this.m_Impl);
 				return __retVal;
 			        }
-        public AlraLios.Enterprise.CeDataBurstingMode BurstingMode 
+        public CeDataBurstingMode BurstingMode 
         {
             get
             {            
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				AlraLios.Enterprise.CeDataBurstingMode __retVal = m_Impl.BurstingMode;
+				CeDataBurstingMode __retVal = (CeDataBurstingMode)m_Impl.BurstingMode;
 				System.GC.KeepAlive(this.m_Impl);
 				return __retVal;
 			
@@ -767,7 +768,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				m_Impl.BurstingMode = value;
+				m_Impl.BurstingMode = (BusinessObjects.Enterprise.Desktop.Internal.CeDataBurstingMode)value;
 				System.GC.KeepAlive(this.m_Impl);
 			
             }
@@ -912,7 +913,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				m_Impl.UpdateInfoObject(ver);
+				m_Impl.UpdateInfoObject((AlraLios.Enterprise.Internal.CeEnterpriseVersion)ver);
 				System.GC.KeepAlive(this.m_Impl);
 			        }
         public void CheckSchedulableDocuments()
@@ -1151,7 +1152,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				AlraLios.Enterprise.Internal.ISFiles __retVal = m_Impl.get_FilesEx(bstrLocale, locOptions);
+				AlraLios.Enterprise.Internal.ISFiles __retVal = m_Impl.get_FilesEx(bstrLocale, (AlraLios.Enterprise.Internal.CeLocaleOptions)locOptions);
 				System.GC.KeepAlive(this.m_Impl);
 				if( (__retVal) == null ) return null;
 				return new AlraLios.Enterprise.Files(__retVal);
@@ -1161,7 +1162,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				if( (this.m_Impl) == null ) {
 					throw new System.ObjectDisposedException( this.GetType().ToString() );
 				}
-				AlraLios.Enterprise.Internal.ISFiles __retVal = m_Impl.get_SourceFiles(locOptions);
+				AlraLios.Enterprise.Internal.ISFiles __retVal = m_Impl.get_SourceFiles((AlraLios.Enterprise.Internal.CeLocaleOptions)locOptions);
 				System.GC.KeepAlive(this.m_Impl);
 				if( (__retVal) == null ) return null;
 				return new AlraLios.Enterprise.Files(__retVal);

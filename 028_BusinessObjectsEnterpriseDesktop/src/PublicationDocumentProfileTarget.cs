@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PublicationDocumentProfileTarget : System.MarshalByRefObject, System.IDisposable, ISPublicationDocumentProfileTarget
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTarget m_Impl;
         /// <summary>
         /// Returns an independent wrapper over the same COM object; each copy holds its own runtime
         /// callable wrapper reference and must be disposed separately.

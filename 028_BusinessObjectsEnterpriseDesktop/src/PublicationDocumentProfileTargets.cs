@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PublicationDocumentProfileTargets : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISPublicationDocumentProfileTargets
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTargets m_Impl;
         /// <summary>
         /// Returns a second wrapper over the same native collection; the two are disposed
         /// independently.

@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class PublicationDynaRecipientProfileValueMappings : System.MarshalByRefObject,
 		System.IDisposable, ISPublicationDynaRecipientProfileValueMappings
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynaRecipientProfileValueMappings m_Impl;
 		/// <summary>
 		/// The IUnknown round trip gives a new typed reference; the temporary one is released
 		/// before wrapping.

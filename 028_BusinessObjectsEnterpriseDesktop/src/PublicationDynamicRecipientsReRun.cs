@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		System.IDisposable, System.Collections.IEnumerable,
 		ISPublicationDynamicRecipients
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynamicRecipients m_Impl;
 		/// <summary>
 		/// Second wrapper over the same native object; the temporary IUnknown reference is released
 		/// so the count stays balanced.

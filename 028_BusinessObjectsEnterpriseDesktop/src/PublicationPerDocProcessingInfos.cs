@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		System.IDisposable, System.Collections.IEnumerable,
 		ISPublicationPerDocProcessingInfos
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationPerDocProcessingInfos m_Impl;
 		/// <summary>
 		/// Gives a separate wrapper over the same native object; Marshal.Release drops the
 		/// temporary IUnknown reference.

@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PublicationProfileTarget : System.MarshalByRefObject, System.IDisposable, ISPublicationProfileTarget
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTarget m_Impl;
         /// <summary>
         /// Builds a second wrapper over the same COM object, so disposing either one does not
         /// release the other's runtime callable wrapper reference; the caller owns the returned

@@ -6,6 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class PublicationProfileTargets : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISPublicationProfileTargets
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTargets m_Impl;
         /// <summary>
         /// Returns an independent wrapper over the same native collection; disposing it leaves this
         /// instance usable.

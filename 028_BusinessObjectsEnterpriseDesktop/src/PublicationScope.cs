@@ -3,6 +3,7 @@ namespace BusinessObjects.Enterprise.Desktop
 	public partial class PublicationScope : System.MarshalByRefObject,
 		System.IDisposable, ISScope
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISScope m_Impl;
 		/// <summary>
 		/// Same IUnknown round trip as in the other wrappers; the extra reference is released
 		/// before the new wrapper is returned.

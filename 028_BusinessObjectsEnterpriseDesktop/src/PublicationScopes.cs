@@ -4,6 +4,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		System.IDisposable, System.Collections.IEnumerable,
 		ISScopes
 	{
+		private BusinessObjects.Enterprise.Desktop.Internal.ISScopes m_Impl;
 		/// <summary>
 		/// Wraps a fresh typed reference to the same native collection; the temporary IUnknown
 		/// reference is released right away.

@@ -5,6 +5,7 @@ namespace BusinessObjects.Enterprise.Desktop
 {
     public partial class ScopePrincipals : System.MarshalByRefObject, System.IDisposable, System.Collections.IEnumerable, ISScopePrincipals
     {
+        private BusinessObjects.Enterprise.Desktop.Internal.ISScopePrincipals m_Impl;
         /// <summary>
         /// Returns an independent wrapper over the same native list.
         /// </summary>

@@ -27,6 +27,10 @@ namespace BusinessObjects.Enterprise.Web.AppPlugin.Internal
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("00E2FE40-36A1-41DA-A093-02DE204435EB")]
     public class AppActionBeansClass : IActionBeans, AppActionBeans
     {
+        [DispId(0x60020000)]
+        public virtual extern AppActionBean this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020001)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] AppActionBean ppActionbean);
     }
@@ -46,6 +50,10 @@ namespace BusinessObjects.Enterprise.Web.AppPlugin.Internal
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("FCC16734-64AA-46D0-B683-6E3C28225E61")]
     public class AppActionsClass : IActions, AppActions
     {
+        [DispId(0x60020000)]
+        public virtual extern AppAction this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020001)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         /// <summary>
         /// FRestricted hides Add from scripting and late-bound browsers, but it stays callable from
         /// .NET.

@@ -11,6 +11,13 @@ namespace BusinessObjects.Enterprise.Web.AppPlugin.Internal
     public interface IActionBeans
     {
         /// <summary>
+        /// The bean at a position of the collection.
+        /// </summary>
+        [DispId(0x60020000)]
+        AppActionBean this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020001)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
+        /// <summary>
         /// Only a single Add is declared here; the collection is filled through this call.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]

@@ -11,6 +11,13 @@ namespace BusinessObjects.Enterprise.Web.AppPlugin.Internal
     public interface IActions
     {
         /// <summary>
+        /// The action at a position of the list.
+        /// </summary>
+        [DispId(0x60020000)]
+        AppAction this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020001)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
+        /// <summary>
         /// FRestricted hides this from scripting clients; .NET can still call it.
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]

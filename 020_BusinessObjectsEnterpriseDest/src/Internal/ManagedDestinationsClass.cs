@@ -26,6 +26,10 @@ namespace BusinessObjects.Enterprise.Dest.Internal
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0x60020003)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ManagedDestinations Clone();
+        [DispId(0x60020004)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)] get; }
+        [DispId(0)]
+        public virtual extern int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
         /// <summary>
         /// DispId -4 marks the enumerator member, and the custom marshaler turns the COM enumerator
         /// into an IEnumerator so foreach works on this class.

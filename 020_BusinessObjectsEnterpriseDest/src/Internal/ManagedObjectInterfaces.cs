@@ -24,6 +24,13 @@ namespace BusinessObjects.Enterprise.Dest.Internal
         [DispId(0x60020003), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ManagedDestinations Clone();
+        [DispId(0x60020004)]
+        int Count { [DispId(0x60020004)] get; }
+        /// <summary>
+        /// Default member (dispatch ID 0); the index travels as a VARIANT.
+        /// </summary>
+        [DispId(0)]
+        int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] get; }
         /// <summary>
         /// Dispatch id -4 is the standard new-enum id; the custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator, which lets foreach work.
@@ -69,6 +76,13 @@ namespace BusinessObjects.Enterprise.Dest.Internal
         [DispId(0x60020003), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ManagedSourceObjects Clone();
+        [DispId(0x60020004)]
+        int Count { [DispId(0x60020004)] get; }
+        /// <summary>
+        /// Default member (dispatch ID 0); the index travels as a VARIANT.
+        /// </summary>
+        [DispId(0)]
+        int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] get; }
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -31,6 +31,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
     [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImplAttribute(MethodImplOptions.InternalCall), DispId(4)]
     [return: MarshalAs(UnmanagedType.Interface)]
     PublicationScopes Clone();
+    [DispId(5)]
+    int Count { [DispId(5)] get; }
+    [DispId(0)]
+    PublicationScope this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     /// <summary>
     /// DispId -4 is the COM DISPID_NEWENUM slot; the custom marshaler wraps the server's
     /// IEnumVARIANT as an IEnumerator, so foreach over this interface goes through that enumerator
@@ -67,6 +71,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
     [MethodImplAttribute(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020003)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern NoProfileUsers Clone();
+    [DispId(1610743812)]
+    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+    [DispId(0)]
+    public virtual extern int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
     /// <summary>
     /// DispId -4 marks this as the COM new-enum member; the custom marshaler turns the returned
     /// IEnumVARIANT into an IEnumerator so foreach works from managed code.
@@ -98,6 +106,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
     [return: MarshalAs(UnmanagedType.Interface)]
     [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020003), MethodImplAttribute(MethodImplOptions.InternalCall)]
     public virtual extern PerDocMappings Clone();
+    [DispId(1610743812)]
+    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+    [DispId(0)]
+    public virtual extern PerDocMapping this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [MethodImplAttribute(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
     public virtual extern IEnumerator GetEnumerator();
@@ -138,6 +150,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
     [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImplAttribute(MethodImplOptions.InternalCall), DispId(0x60020003)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern ProfileValues Clone();
+    [DispId(1610743812)]
+    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+    [DispId(0)]
+    public virtual extern ProfileValue this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     [DispId(-4), MethodImplAttribute(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public virtual extern IEnumerator GetEnumerator();

@@ -44,6 +44,8 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Initialize([In()] [MarshalAs(UnmanagedType.Interface)] AlraLios.Enterprise.Internal.Properties pProps, [In()] int Locale);
+        [DispId(7)]
+        public virtual extern object PublicationEventHandlersName { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
     
     [TypeLibType(((short)(2)))]
@@ -76,6 +78,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(65)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ISPublicationDynamicRecipients Clone();
+        [DispId(5)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        [DispId(0)]
+        public virtual extern PublicationDynamicRecipient this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// DISPID_NEWENUM (-4) is the id COM and late-bound callers use to enumerate; the custom
@@ -122,6 +128,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
     [ClassInterface(((short)(0)))]
     public class PublicationPerDocProcessingInfoClass : ISPublicationPerDocProcessingInfo, PublicationPerDocProcessingInfo {
         
+        [DispId(1)]
+        public virtual extern int SourceDocumentID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern string SourceDocumentKind { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetDocProcessingInfo([In()] [MarshalAs(UnmanagedType.Interface)] AlraLios.Enterprise.Internal.Properties pProperties);
@@ -162,6 +172,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PublicationPerDocProcessingInfos Clone();
+        [DispId(1610743812)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+        [DispId(0)]
+        public virtual extern PublicationPerDocProcessingInfo this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// Uses the same -4 enumerator id and marshaler as the other collections here, so foreach
@@ -230,6 +244,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PublicationProfileTargets Clone();
+        [DispId(1610743812)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+        [DispId(0)]
+        public virtual extern PublicationProfileTarget this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         [DispId(-4)]
         [TypeLibFunc(((short)(1)))]
@@ -285,6 +303,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(65)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PublicationScopes Clone();
+        [DispId(5)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        [DispId(0)]
+        public virtual extern PublicationScope this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         [DispId(-4)]
         [TypeLibFunc(((short)(65)))]
@@ -301,6 +323,16 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
     [ClassInterface(((short)(0)))]
     public class PublicationStateClass : ISPublicationState, PublicationState {
         
+        [DispId(1)]
+        public virtual extern int GlobalDeliveryRuleResult { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern int ProfileResolutionStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern string LastDynamicRecipientIdentifier { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4)]
+        public virtual extern int ScheduleStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern int SecuritySettingStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
         /// <summary>
         /// The lower-case "set" matches the native method name; dispatch uses the DispId, but
         /// early-bound callers use this name, so keep it.
@@ -354,6 +386,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ScopePrincipals Clone();
+        [DispId(1610743812)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+        [DispId(0)]
+        public virtual extern int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
         
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -158,6 +158,63 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.InteropServices.DispId(60)]
         AlraLios.Enterprise.Internal.Files RemoveSourceFiles();
 
+        // The properties below are flattened in from the publishable-object and publication
+        // interfaces: the DispIds of the 350 and 500 blocks are those the sibling full-client
+        // template interface gives, those of the 100 block follow ISPublicationBase.
+        [System.Runtime.InteropServices.DispId(350)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs CorporateCategories { [System.Runtime.InteropServices.DispId(350)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(351)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs PersonalCategories { [System.Runtime.InteropServices.DispId(351)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(501)]
+        bool IsPublicationJob { [System.Runtime.InteropServices.DispId(501)] get; [System.Runtime.InteropServices.DispId(501)] set; }
+
+        [System.Runtime.InteropServices.DispId(502)]
+        bool IsPublicationGlobalDeliveryRuleJob { [System.Runtime.InteropServices.DispId(502)] get; [System.Runtime.InteropServices.DispId(502)] set; }
+
+        [System.Runtime.InteropServices.DispId(503)]
+        int ScopeID { [System.Runtime.InteropServices.DispId(503)] get; [System.Runtime.InteropServices.DispId(503)] set; }
+
+        [System.Runtime.InteropServices.DispId(504)]
+        int MultiPassBursting { [System.Runtime.InteropServices.DispId(504)] get; [System.Runtime.InteropServices.DispId(504)] set; }
+
+        [System.Runtime.InteropServices.DispId(505)]
+        bool MergedArtifact { [System.Runtime.InteropServices.DispId(505)] get; [System.Runtime.InteropServices.DispId(505)] set; }
+
+        [System.Runtime.InteropServices.DispId(506)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs ScopeBatchObjects { [System.Runtime.InteropServices.DispId(506)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(508)]
+        int ScopeBatchObjectID { [System.Runtime.InteropServices.DispId(508)] get; [System.Runtime.InteropServices.DispId(508)] set; }
+
+        [System.Runtime.InteropServices.DispId(507)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs ScopeBatchDocObjects { [System.Runtime.InteropServices.DispId(507)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(526)]
+        int ScopeBatchDocumentID { [System.Runtime.InteropServices.DispId(526)] get; [System.Runtime.InteropServices.DispId(526)] set; }
+
+        [System.Runtime.InteropServices.DispId(509)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs SourceDocObjects { [System.Runtime.InteropServices.DispId(509)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(511)]
+        int SourceDocumentID { [System.Runtime.InteropServices.DispId(511)] get; [System.Runtime.InteropServices.DispId(511)] set; }
+
+        [System.Runtime.InteropServices.DispId(512)]
+        int ArtifactParentID { [System.Runtime.InteropServices.DispId(512)] get; [System.Runtime.InteropServices.DispId(512)] set; }
+
+        [System.Runtime.InteropServices.DispId(513)]
+        string DeliveryRuleExpression { [System.Runtime.InteropServices.DispId(513)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(513)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispId(514)]
+        int DeliveryRuleOptions { [System.Runtime.InteropServices.DispId(514)] get; [System.Runtime.InteropServices.DispId(514)] set; }
+
+        [System.Runtime.InteropServices.DispId(515)]
+        bool DeliveryEmptyDocument { [System.Runtime.InteropServices.DispId(515)] get; [System.Runtime.InteropServices.DispId(515)] set; }
+
+        [System.Runtime.InteropServices.DispId(516)]
+        bool DeliverySkipped { [System.Runtime.InteropServices.DispId(516)] get; [System.Runtime.InteropServices.DispId(516)] set; }
+
         /// <returns>Returns bool</returns>
         [System.Runtime.InteropServices.DispId(517)]
         bool GetDeliveryRuleResults([System.Runtime.InteropServices.In] int lScopeID);
@@ -175,6 +232,54 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         /// </summary>
         [System.Runtime.InteropServices.DispId(519)]
         void RemoveDeliveryRuleResults([System.Runtime.InteropServices.In] int lScopeID);
+
+        [System.Runtime.InteropServices.DispId(520)]
+        bool PublicationKeepSavedData { [System.Runtime.InteropServices.DispId(520)] get; [System.Runtime.InteropServices.DispId(520)] set; }
+
+        [System.Runtime.InteropServices.DispId(522)]
+        AlraLios.Enterprise.Internal.ISFormatInfos FormatInfos { [System.Runtime.InteropServices.DispId(522)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(523)]
+        AlraLios.Enterprise.Internal.ISScopeBatchScopes ScopeBatchScopes { [System.Runtime.InteropServices.DispId(523)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(524)]
+        AlraLios.Enterprise.Internal.DynamicRecipientProfileValueMappings DynamicRecipientProfileValueMappings { [System.Runtime.InteropServices.DispId(524)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(525)]
+        AlraLios.Enterprise.Internal.ISPubDocumentVariableMappings PublicationDocumentVariableMappings { [System.Runtime.InteropServices.DispId(525)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(527)]
+        bool DeliverIfAlertIsTrue { [System.Runtime.InteropServices.DispId(527)] get; [System.Runtime.InteropServices.DispId(527)] set; }
+
+        [System.Runtime.InteropServices.DispId(528)]
+        bool ShowAllDataForNullProfileValues { [System.Runtime.InteropServices.DispId(528)] get; [System.Runtime.InteropServices.DispId(528)] set; }
+
+        [System.Runtime.InteropServices.DispId(529)]
+        bool IsDynamicRecipeintsScopeBatch { [System.Runtime.InteropServices.DispId(529)] get; [System.Runtime.InteropServices.DispId(529)] set; }
+
+        [System.Runtime.InteropServices.DispId(530)]
+        string Format { [System.Runtime.InteropServices.DispId(530)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(530)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispId(100)]
+        PublicationProfileTargets ProfileTargets { [System.Runtime.InteropServices.DispId(100)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(101)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs Documents { [System.Runtime.InteropServices.DispId(101)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(102)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs Profiles { [System.Runtime.InteropServices.DispId(102)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(103)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs Principals { [System.Runtime.InteropServices.DispId(103)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(104)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs ExcludedPrincipals { [System.Runtime.InteropServices.DispId(104)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(105)]
+        CeOutputFormat OutputFormat { [System.Runtime.InteropServices.DispId(105)] get; [System.Runtime.InteropServices.DispId(105)] set; }
+
+        [System.Runtime.InteropServices.DispId(106)]
+        PublicationScopes Scopes { [System.Runtime.InteropServices.DispId(106)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// Hidden and restricted like DoHTMLAction, so it does not appear in the type library
@@ -198,6 +303,33 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.InteropServices.DispId(110)]
         bool IsSubscribed([System.Runtime.InteropServices.In] int userID);
 
+        [System.Runtime.InteropServices.DispId(111)]
+        CeProfileResolutionType ProfileResolutionType { [System.Runtime.InteropServices.DispId(111)] get; [System.Runtime.InteropServices.DispId(111)] set; }
+
+        [System.Runtime.InteropServices.DispId(112)]
+        NoProfileUsers NoProfileUsers { [System.Runtime.InteropServices.DispId(112)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(113)]
+        int ScopeBatchSize { [System.Runtime.InteropServices.DispId(113)] get; [System.Runtime.InteropServices.DispId(113)] set; }
+
+        [System.Runtime.InteropServices.DispId(114)]
+        int GlobalDeliveryRuleDocID { [System.Runtime.InteropServices.DispId(114)] get; [System.Runtime.InteropServices.DispId(114)] set; }
+
+        [System.Runtime.InteropServices.DispId(115)]
+        string GlobalDeliveryRuleExpression { [System.Runtime.InteropServices.DispId(115)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(115)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispId(116)]
+        PublicationDocumentProfileTargets DocProfileTargets { [System.Runtime.InteropServices.DispId(116)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(117)]
+        PerDocMappings DynProfilePerDocMappings { [System.Runtime.InteropServices.DispId(117)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(118)]
+        PerDocMappings ProcessingInfoPerDocMappings { [System.Runtime.InteropServices.DispId(118)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(119)]
+        PublicationEventHandlers PublicationEventHandlers { [System.Runtime.InteropServices.DispId(119)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
         /// <returns>Returns ISPublicationDynamicRecipients</returns>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispId(120)]
@@ -219,10 +351,22 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         [System.Runtime.InteropServices.DispId(123)]
         bool IsDeliverIfAlertIsTrue();
 
+        [System.Runtime.InteropServices.DispId(124)]
+        CeDataBurstingMode BurstingMode { [System.Runtime.InteropServices.DispId(124)] get; [System.Runtime.InteropServices.DispId(124)] set; }
+
         /// <returns>Returns PublicationDynaRecipientProfileValueMappings</returns>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispId(125)]
         PublicationDynaRecipientProfileValueMappings GetDynamicRecipientsProfileValueMappings();
+
+        [System.Runtime.InteropServices.DispId(126)]
+        PublicationState PublicationState { [System.Runtime.InteropServices.DispId(126)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispId(127)]
+        string PublicationServerName { [System.Runtime.InteropServices.DispId(127)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(127)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispId(128)]
+        int LogFileID { [System.Runtime.InteropServices.DispId(128)] get; [System.Runtime.InteropServices.DispId(128)] set; }
 
         /// <returns>Returns ISPublicationDynamicRecipients</returns>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -257,6 +401,9 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
         /// </summary>
         [System.Runtime.InteropServices.DispId(138)]
         void removeDocumentProcessingInfo([System.Runtime.InteropServices.In] int DocumentID);
+
+        [System.Runtime.InteropServices.DispId(139)]
+        AlraLios.Enterprise.Internal.ObjectRelativeIDs PrincipalsReRun { [System.Runtime.InteropServices.DispId(139)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// Takes no arguments and returns nothing, so any problem it finds can only surface as a

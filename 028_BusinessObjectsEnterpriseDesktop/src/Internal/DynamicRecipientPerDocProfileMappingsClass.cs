@@ -26,6 +26,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743811)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DynamicRecipientPerDocProfileMappings Clone();
+		[DispId(1610743812)]
+		public virtual extern int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		public virtual extern DynamicRecipientPerDocProfileMapping this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// DispId -4 is the standard COM enumerator id. The custom marshaler wraps the server's
 		/// enumerator so that foreach works over this collection.

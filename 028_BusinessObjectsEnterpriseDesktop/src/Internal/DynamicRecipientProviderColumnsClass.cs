@@ -21,6 +21,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(1610743811), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DynamicRecipientProviderColumns Clone();
+		[DispId(1610743812)]
+		public virtual extern int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		public virtual extern DynamicRecipientProviderColumn this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// Enumeration goes through the marshaled DispId -4 enumerator. This lets foreach run
 		/// without calling Next directly.

@@ -12,6 +12,8 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	[ComImport]
 	public interface ISDynamicRecipientPerDocProfileMapping
 	{
+		[DispId(1)]
+		int SourceDocumentID { [DispId(1)] get; [DispId(1)] set; }
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		DynamicRecipientProfileValueMappings GetDynamicRecipientVariableMappings();

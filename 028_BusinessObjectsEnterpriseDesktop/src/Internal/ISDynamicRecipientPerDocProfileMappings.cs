@@ -26,6 +26,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743811)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		DynamicRecipientPerDocProfileMappings Clone();
+		[DispId(1610743812)]
+		int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		DynamicRecipientPerDocProfileMapping this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// The new keyword hides IEnumerable.GetEnumerator. This is so the DispId -4 marshaled
 		/// version is the one that gets bound.

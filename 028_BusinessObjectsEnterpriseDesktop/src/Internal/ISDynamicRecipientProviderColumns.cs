@@ -23,6 +23,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(1610743811), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		DynamicRecipientProviderColumns Clone();
+		[DispId(1610743812)]
+		int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		DynamicRecipientProviderColumn this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// Redeclared with DispId -4 and the enumerator marshaler. This way, foreach over the
 		/// interface reaches the server's enumerator.

@@ -25,6 +25,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743811)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		NoProfileUsers Clone();
+		[DispId(1610743812)]
+		int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] get; }
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

@@ -21,6 +21,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(1610743811), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		PerDocMappings Clone();
+		[DispId(1610743812)]
+		int Count { [DispId(1610743812)] get; }
+		[DispId(0)]
+		PerDocMapping this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// DispId -4 enumerator that the marshaler exposes to managed foreach.
 		/// </summary>

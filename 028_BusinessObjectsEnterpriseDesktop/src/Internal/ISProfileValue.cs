@@ -11,6 +11,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	[ComImport]
 	public interface ISProfileValue
 	{
+		[DispId(1)]
+		int ProfileID { [DispId(1)] get; [DispId(1)] set; }
+		[DispId(2)]
+		string Formula { [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(2)] [param: MarshalAs(UnmanagedType.BStr)] set; }
 		[DispId(3)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetFormula([In, MarshalAs(UnmanagedType.BStr)] string docKind);
@@ -18,5 +22,9 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		void SetFormula([In, MarshalAs(UnmanagedType.BStr)] string docKind, [In, MarshalAs(UnmanagedType.BStr)] string Formula);
 		[DispId(5)]
 		void RemoveFormula([In, MarshalAs(UnmanagedType.BStr)] string docKind);
+		[DispId(6)]
+		AlraLios.Enterprise.CeTargetType TargetType { [DispId(6)] get; [DispId(6)] set; }
+		[DispId(7)]
+		AlraLios.Enterprise.Internal.ISProfileValueItems ValueItems { [DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

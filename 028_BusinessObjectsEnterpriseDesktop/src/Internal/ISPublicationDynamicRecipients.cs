@@ -34,6 +34,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [DispId(4)]
         [TypeLibFunc(((short)(65)))]
         ISPublicationDynamicRecipients Clone();
+        [DispId(5)]
+        int Count { [DispId(5)] get; }
+        [DispId(0)]
+        PublicationDynamicRecipient this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// The custom marshaler wraps the COM IEnumVARIANT returned for DISPID_NEWENUM as a .NET

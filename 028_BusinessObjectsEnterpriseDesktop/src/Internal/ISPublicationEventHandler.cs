@@ -38,6 +38,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [DispId(1610743811)]
         PublicationEventHandler Clone();
+        [DispId(1610743812)]
+        int Count { [DispId(1610743812)] get; }
+        [DispId(0)]
+        PublicationEventHandlerInfo this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// Wraps the native enumerator so foreach works over the handler infos.

@@ -14,6 +14,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
     [ComImport()]
     public interface ISPublicationEventHandlerInfo {
         
+        [DispId(1)]
+        string PluginClassName { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        int DynamicDataDocumentID { [DispId(2)] get; [DispId(2)] set; }
         /// <summary>
         /// DispIds run 3, 4, 5, 9; the gaps come from the type library and must not be renumbered.
         /// </summary>
@@ -27,6 +31,12 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(5)]
         AlraLios.Enterprise.Internal.Properties GetProperties();
+        [DispId(6)]
+        string Name { [DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(6)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(7)]
+        string SourceName { [DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(7)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(8)]
+        string GenericParamater { [DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(8)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         
         [DispId(9)]
         void SetInitialProperties([In()] [MarshalAs(UnmanagedType.Interface)] AlraLios.Enterprise.Internal.Properties pProps, [In()] int Locale);

@@ -34,6 +34,8 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         
         [DispId(6)]
         void Initialize([In()] [MarshalAs(UnmanagedType.Interface)] AlraLios.Enterprise.Internal.Properties pProps, [In()] int Locale);
+        [DispId(7)]
+        object PublicationEventHandlersName { [DispId(7)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
 }
 #pragma warning restore 1591

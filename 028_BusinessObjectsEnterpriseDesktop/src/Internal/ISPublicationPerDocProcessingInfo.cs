@@ -14,6 +14,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
     [ComImport()]
     public interface ISPublicationPerDocProcessingInfo {
         
+        [DispId(1)]
+        int SourceDocumentID { [DispId(1)] get; [DispId(1)] set; }
+        [DispId(2)]
+        string SourceDocumentKind { [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(2)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(3)]
         void SetDocProcessingInfo([In()] [MarshalAs(UnmanagedType.Interface)] AlraLios.Enterprise.Internal.Properties pProperties);
         

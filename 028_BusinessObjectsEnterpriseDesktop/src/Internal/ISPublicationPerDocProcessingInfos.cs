@@ -35,6 +35,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [DispId(1610743811)]
         PublicationPerDocProcessingInfos Clone();
+        [DispId(1610743812)]
+        int Count { [DispId(1610743812)] get; }
+        [DispId(0)]
+        PublicationPerDocProcessingInfo this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// foreach over this collection goes through this marshaled enumerator.

@@ -32,6 +32,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [TypeLibFunc(((short)(1)))]
         [DispId(1610743811)]
         PublicationProfileTargets Clone();
+        [DispId(1610743812)]
+        int Count { [DispId(1610743812)] get; }
+        [DispId(0)]
+        PublicationProfileTarget this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// This marshaled enumerator is what makes foreach work.

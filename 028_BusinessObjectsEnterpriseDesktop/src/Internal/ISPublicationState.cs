@@ -13,6 +13,16 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
     [ComImport()]
     public interface ISPublicationState {
         
+        [DispId(1)]
+        int GlobalDeliveryRuleResult { [DispId(1)] get; [DispId(1)] set; }
+        [DispId(2)]
+        int ProfileResolutionStatus { [DispId(2)] get; [DispId(2)] set; }
+        [DispId(3)]
+        string LastDynamicRecipientIdentifier { [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(3)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4)]
+        int ScheduleStatus { [DispId(4)] get; [DispId(4)] set; }
+        [DispId(5)]
+        int SecuritySettingStatus { [DispId(5)] get; [DispId(5)] set; }
         /// <summary>
         /// The lowercase name is how this member appears in the COM type library.
         /// </summary>

@@ -36,6 +36,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal {
         [DispId(1610743811)]
         [TypeLibFunc(((short)(1)))]
         ScopePrincipals Clone();
+        [DispId(1610743812)]
+        int Count { [DispId(1610743812)] get; }
+        [DispId(0)]
+        int this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] get; }
         
         /// <summary>
         /// Lets foreach yield boxed ints.

@@ -88,6 +88,42 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		public virtual extern Files RemoveFiles([In, MarshalAs(UnmanagedType.BStr)] string Locale);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60)]
 		public virtual extern Files RemoveSourceFiles();
+		[DispId(350)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs CorporateCategories { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(350)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(351)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs PersonalCategories { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(351)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(501)]
+		public virtual extern bool IsPublicationJob { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(501)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(501)] set; }
+		[DispId(502)]
+		public virtual extern bool IsPublicationGlobalDeliveryRuleJob { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(502)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(502)] set; }
+		[DispId(503)]
+		public virtual extern int ScopeID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(503)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(503)] set; }
+		[DispId(504)]
+		public virtual extern int MultiPassBursting { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(504)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(504)] set; }
+		[DispId(505)]
+		public virtual extern bool MergedArtifact { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(505)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(505)] set; }
+		[DispId(506)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs ScopeBatchObjects { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(506)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(508)]
+		public virtual extern int ScopeBatchObjectID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(508)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(508)] set; }
+		[DispId(507)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs ScopeBatchDocObjects { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(507)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(526)]
+		public virtual extern int ScopeBatchDocumentID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(526)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(526)] set; }
+		[DispId(509)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs SourceDocObjects { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(509)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(511)]
+		public virtual extern int SourceDocumentID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(511)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(511)] set; }
+		[DispId(512)]
+		public virtual extern int ArtifactParentID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(512)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(512)] set; }
+		[DispId(513)]
+		public virtual extern string DeliveryRuleExpression { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(513)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(513)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(514)]
+		public virtual extern int DeliveryRuleOptions { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(514)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(514)] set; }
+		[DispId(515)]
+		public virtual extern bool DeliveryEmptyDocument { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(515)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(515)] set; }
+		[DispId(516)]
+		public virtual extern bool DeliverySkipped { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(516)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(516)] set; }
 		/// <summary>
 		/// Delivery rule results are keyed by scope id. The Set, Get and Remove calls that follow
 		/// must use the same id to refer to the same entry.
@@ -98,6 +134,38 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		public virtual extern void SetDeliveryRuleResults([In] int lScopeID, [In] bool Value);
 		[DispId(0x207), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void RemoveDeliveryRuleResults([In] int lScopeID);
+		[DispId(520)]
+		public virtual extern bool PublicationKeepSavedData { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(520)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(520)] set; }
+		[DispId(522)]
+		public virtual extern AlraLios.Enterprise.Internal.ISFormatInfos FormatInfos { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(522)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(523)]
+		public virtual extern AlraLios.Enterprise.Internal.ISScopeBatchScopes ScopeBatchScopes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(523)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(524)]
+		public virtual extern AlraLios.Enterprise.Internal.DynamicRecipientProfileValueMappings DynamicRecipientProfileValueMappings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(524)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(525)]
+		public virtual extern AlraLios.Enterprise.Internal.ISPubDocumentVariableMappings PublicationDocumentVariableMappings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(525)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(527)]
+		public virtual extern bool DeliverIfAlertIsTrue { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(527)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(527)] set; }
+		[DispId(528)]
+		public virtual extern bool ShowAllDataForNullProfileValues { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(528)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(528)] set; }
+		[DispId(529)]
+		public virtual extern bool IsDynamicRecipeintsScopeBatch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(529)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(529)] set; }
+		[DispId(530)]
+		public virtual extern string Format { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(530)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(530)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(100)]
+		public virtual extern PublicationProfileTargets ProfileTargets { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(101)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs Documents { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(101)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(102)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs Profiles { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(102)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(103)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs Principals { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(103)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(104)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs ExcludedPrincipals { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(104)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(105)]
+		public virtual extern CeOutputFormat OutputFormat { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(105)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(105)] set; }
+		[DispId(106)]
+		public virtual extern PublicationScopes Scopes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(106)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6b), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void RefreshProcessingInfo([In] ProcessingInfo pVal);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6c)]
@@ -106,6 +174,24 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		public virtual extern void Unsubscribe([In] int userID);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(110)]
 		public virtual extern bool IsSubscribed([In] int userID);
+		[DispId(111)]
+		public virtual extern CeProfileResolutionType ProfileResolutionType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(111)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(111)] set; }
+		[DispId(112)]
+		public virtual extern NoProfileUsers NoProfileUsers { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(112)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(113)]
+		public virtual extern int ScopeBatchSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(113)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(113)] set; }
+		[DispId(114)]
+		public virtual extern int GlobalDeliveryRuleDocID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(114)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(114)] set; }
+		[DispId(115)]
+		public virtual extern string GlobalDeliveryRuleExpression { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(115)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(115)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(116)]
+		public virtual extern PublicationDocumentProfileTargets DocProfileTargets { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(116)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(117)]
+		public virtual extern PerDocMappings DynProfilePerDocMappings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(117)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(118)]
+		public virtual extern PerDocMappings ProcessingInfoPerDocMappings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(118)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(119)]
+		public virtual extern PublicationEventHandlers PublicationEventHandlers { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(119)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(120)]
 		public virtual extern ISPublicationDynamicRecipients GetDynamicRecipients();
 		[DispId(0x79), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -114,8 +200,16 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		public virtual extern void setGlobalDeliverIfAlertIsTrue([In] bool pDeliverIfAlertTrue);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7b)]
 		public virtual extern bool IsDeliverIfAlertIsTrue();
+		[DispId(124)]
+		public virtual extern CeDataBurstingMode BurstingMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(124)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(124)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7d)]
 		public virtual extern PublicationDynaRecipientProfileValueMappings GetDynamicRecipientsProfileValueMappings();
+		[DispId(126)]
+		public virtual extern PublicationState PublicationState { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(126)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(127)]
+		public virtual extern string PublicationServerName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(127)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(127)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(128)]
+		public virtual extern int LogFileID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(128)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(128)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x85)]
 		public virtual extern ISPublicationDynamicRecipients GetDynamicRecipientsReRun();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x86)]
@@ -128,6 +222,8 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		public virtual extern PublicationPerDocProcessingInfo GetDocumentProcessingInfoObject([In] int DocumentID);
 		[DispId(0x8a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void removeDocumentProcessingInfo([In] int DocumentID);
+		[DispId(139)]
+		public virtual extern AlraLios.Enterprise.Internal.ObjectRelativeIDs PrincipalsReRun { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(139)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[DispId(0x8d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void CheckPublicationIntegrity();
 		/// <summary>

@@ -35,6 +35,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743811)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PublicationDocumentProfileTargets Clone();
+		[DispId(1610743812)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+		[DispId(0)]
+		public virtual extern PublicationDocumentProfileTarget this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// DispId -4 marks the standard enumerator, adapted by the custom marshaler so the

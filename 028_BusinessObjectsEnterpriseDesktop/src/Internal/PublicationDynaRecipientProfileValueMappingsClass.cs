@@ -14,6 +14,12 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	[ComImport]
 	public class PublicationDynaRecipientProfileValueMappingsClass : ISPublicationDynaRecipientProfileValueMappings, PublicationDynaRecipientProfileValueMappings
 	{
+		[DispId(1)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(2)]
+		public virtual extern string FullName { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(3)]
+		public virtual extern string EmailAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: MarshalAs(UnmanagedType.BStr)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -39,6 +39,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ISPublicationDynamicRecipients Clone();
+		[DispId(5)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+		[DispId(0)]
+		public virtual extern PublicationDynamicRecipient this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// The custom marshaler exposes the COM enumeration at DispId -4 as a .NET IEnumerator.

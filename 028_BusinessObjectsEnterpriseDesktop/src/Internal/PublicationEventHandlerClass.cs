@@ -35,6 +35,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(1610743811), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PublicationEventHandler Clone();
+		[DispId(1610743812)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
+		[DispId(0)]
+		public virtual extern PublicationEventHandlerInfo this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// The standard DispId -4 enumerator, adapted for foreach by the custom marshaler.

@@ -13,6 +13,10 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 	[ComImport]
 	public class PublicationEventHandlerInfoClass : ISPublicationEventHandlerInfo, PublicationEventHandlerInfo
 	{
+		[DispId(1)]
+		public virtual extern string PluginClassName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(2)]
+		public virtual extern int DynamicDataDocumentID { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -29,6 +33,12 @@ namespace BusinessObjects.Enterprise.Desktop.Internal
 		[DispId(5)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Properties GetProperties();
+		[DispId(6)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(7)]
+		public virtual extern string SourceName { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(8)]
+		public virtual extern string GenericParamater { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
 		/// <summary>
 		/// Loads the entry state from the properties bag in the given locale.
