@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using BusinessObjects.Enterprise.Admin;
-using PluginWrappers.Tests;
+using WrapperTests;
 using Xunit;
 
 namespace AdminWrappers.Tests
@@ -66,9 +66,9 @@ namespace AdminWrappers.Tests
 		[Fact]
 		public void CacheServerConnectionListComesBackWrappedOrNull()
 		{
-			DocProcessingCacheAdmin none = new DocProcessingCacheAdmin(new ComFake().As<ISDocProcessingCacheAdmin>());
-			DocProcessingCacheAdmin some = new DocProcessingCacheAdmin(new ComFake()
-				.On("get_DocProcessingProcServerConnection", args => new FakeConnections()).As<ISDocProcessingCacheAdmin>());
+			DocProcessingCacheAdmin none = new DocProcessingCacheAdmin(Fake.Of<ISDocProcessingCacheAdmin>());
+			DocProcessingCacheAdmin some = new DocProcessingCacheAdmin(Fake.Of<ISDocProcessingCacheAdmin>(
+				"get_DocProcessingProcServerConnection", new FakeConnections()));
 			GC.SuppressFinalize(none);
 			GC.SuppressFinalize(some);
 			Assert.Null(none.DocProcessingProcServerConnection);

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
+using WrapperTests;
 using Xunit;
 using Internal = BusinessObjects.Enterprise.Desktop.Internal;
 
@@ -9,9 +10,9 @@ namespace PluginWrappers.Tests
 {
 	public class AgnosticTests
 	{
-		static Agnostic Make(ComFake fake)
+		static Agnostic Make(params object[] answers)
 		{
-			Agnostic agnostic = new Agnostic(fake.As<Internal.ISAgnostic>());
+			Agnostic agnostic = new Agnostic(Fake.Of<Internal.ISAgnostic>(answers));
 			GC.SuppressFinalize(agnostic);
 			return agnostic;
 		}
@@ -30,12 +31,12 @@ namespace PluginWrappers.Tests
 		[Fact]
 		public void RelatedObjectsComeBackWrappedOrNull()
 		{
-			Agnostic agnostic = Make(new ComFake()
-				.On("get_FilesEx", args => null)
-				.On("get_SourceFiles", args => new ComFake().As<AlraLios.Enterprise.Internal.Files>())
-				.On("get_CorporateCategories", args => null)
-				.On("get_PersonalCategories", args => new ComFake().As<AlraLios.Enterprise.Internal.ISObjectRelativeIDs>())
-				.On("get_StreamingFile", args => new ComFake().As<AlraLios.Enterprise.Internal.ISStreamingFile>()));
+			Agnostic agnostic = Make(
+				"get_FilesEx", null,
+				"get_SourceFiles", Fake.Of<AlraLios.Enterprise.Internal.Files>(),
+				"get_CorporateCategories", null,
+				"get_PersonalCategories", Fake.Of<AlraLios.Enterprise.Internal.ISObjectRelativeIDs>(),
+				"get_StreamingFile", Fake.Of<AlraLios.Enterprise.Internal.ISStreamingFile>());
 			Assert.Null(agnostic.GetFilesEx("en", default(CeLocaleOptions)));
 			Assert.IsType<Files>(agnostic.GetSourceFiles(default(CeLocaleOptions)));
 			Assert.Null(agnostic.CorporateCategories);
@@ -47,7 +48,7 @@ namespace PluginWrappers.Tests
 		[Fact]
 		public void ContentWrittenIsReadBackInSuccessiveChunks()
 		{
-			Agnostic agnostic = Make(new ComFake());
+			Agnostic agnostic = Make();
 			agnostic.WriteContent(new MemoryStream(new byte[] { 1, 2, 3, 4, 5 }));
 			Assert.Equal(5, agnostic.GetStreamLength());
 

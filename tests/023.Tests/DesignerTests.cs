@@ -1,6 +1,7 @@
 using System;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
+using WrapperTests;
 using Xunit;
 using Internal = BusinessObjects.Enterprise.Desktop.Internal;
 
@@ -21,10 +22,9 @@ namespace PluginWrappers.Tests
 		[Fact]
 		public void FilesComeBackWrappedOrNull()
 		{
-			ComFake fake = new ComFake()
-				.On("get_FilesEx", args => null)
-				.On("get_SourceFiles", args => new ComFake().As<ISFiles>());
-			Designer designer = new Designer(fake.As<Internal.ISDesigner>());
+			Designer designer = new Designer(Fake.Of<Internal.ISDesigner>(
+				"get_FilesEx", null,
+				"get_SourceFiles", Fake.Of<ISFiles>()));
 			GC.SuppressFinalize(designer);
 			Assert.Null(designer.GetFilesEx("en", default(CeLocaleOptions)));
 			Assert.IsType<Files>(designer.GetSourceFiles(default(CeLocaleOptions)));

@@ -1,6 +1,7 @@
 using System;
 using AlraLios.Enterprise;
 using BusinessObjects.Enterprise.Desktop;
+using WrapperTests;
 using Xunit;
 using Internal = BusinessObjects.Enterprise.Desktop.Internal;
 
@@ -21,10 +22,9 @@ namespace PluginWrappers.Tests
 		[Fact]
 		public void FilesComeBackWrappedOrNull()
 		{
-			ComFake fake = new ComFake()
-				.On("get_FilesEx", args => null)
-				.On("get_SourceFiles", args => new ComFake().As<AlraLios.Enterprise.Internal.Files>());
-			AppFoundation foundation = new AppFoundation(fake.As<Internal.ISAppFoundation>());
+			AppFoundation foundation = new AppFoundation(Fake.Of<Internal.ISAppFoundation>(
+				"get_FilesEx", null,
+				"get_SourceFiles", Fake.Of<AlraLios.Enterprise.Internal.Files>()));
 			GC.SuppressFinalize(foundation);
 			Assert.Null(foundation.GetFilesEx("en", default(CeLocaleOptions)));
 			Assert.IsType<Files>(foundation.GetSourceFiles(default(CeLocaleOptions)));
