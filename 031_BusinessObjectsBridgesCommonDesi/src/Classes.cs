@@ -20,7 +20,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		/// <summary>
 		/// Get a given child object
 		/// </summary>
-		public abstract Class get_Item(Object index);
+		public abstract Class get_Item(object index);
 		/// <summary>
 		/// Find a given Class
 		/// </summary>

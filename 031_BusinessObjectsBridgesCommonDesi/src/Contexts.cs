@@ -11,6 +11,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 	{
 		public abstract int Count { get;} 
 		public abstract Context Add(String Name);
-		public abstract Context get_Item(Object index);
+		public abstract Context get_Item(object index);
 	}
 }

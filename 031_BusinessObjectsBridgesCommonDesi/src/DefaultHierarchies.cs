@@ -16,6 +16,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		/// <summary>
 		/// Get a given child object
 		/// </summary>
-		public abstract DefaultHierarchy get_Item(Object index);
+		public abstract DefaultHierarchy get_Item(object index);
 	}
 }

@@ -11,6 +11,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 	{
 		public abstract String Name { get; }
 		public abstract int Id{ get;set;}
-		public abstract DesignerSdkWrapper.Objects Dimensions { get;}
+		public abstract Objects Dimensions { get;}
 	}
 }

@@ -11,6 +11,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 	{
 		public abstract int Count{get;} 
 		public abstract Hierarchy Add(String Name);
-		public abstract Hierarchy get_Item(Object index);
+		public abstract Hierarchy get_Item(object index);
 	}
 }

@@ -164,8 +164,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
         void Login();
         void Login(String szUser,
                    String szPassword,
-                   Object oParam1,
-                   Object oParam2);
+                   object oParam1,
+                   object oParam2);
         /// <summary>
         /// Ends the designer process; everything obtained from this wrapper is invalid afterwards.
         /// </summary>

@@ -20,6 +20,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		/// <summary>
 		/// Get a given child object
 		/// </summary>
-		public abstract Join get_Item(Object index);
+		public abstract Join get_Item(object index);
 	}
 }

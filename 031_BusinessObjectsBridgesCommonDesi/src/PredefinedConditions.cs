@@ -16,10 +16,10 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		/// <summary>
 		/// Add a predefined condition with the given name 
 		/// </summary>
-		public abstract PredefinedCondition Add(String name,Object classname);
+		public abstract PredefinedCondition Add(String name,object classname);
 		/// <summary>
 		/// Get a given child object
 		/// </summary>
-		public abstract PredefinedCondition get_Item(Object index);
+		public abstract PredefinedCondition get_Item(object index);
 	}
 }

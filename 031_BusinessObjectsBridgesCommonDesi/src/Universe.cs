@@ -43,7 +43,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		public abstract void PrintDialog();
 		public abstract void PrintOut(String PrinterName);
 		public abstract void Save();
-		public abstract void SaveAs(Object Name);
+		public abstract void SaveAs(object Name);
 		public abstract void ArrangeTables();
 		public abstract void RefreshStructure();
 		/// <summary>

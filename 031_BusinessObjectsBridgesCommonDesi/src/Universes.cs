@@ -20,10 +20,10 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		/// <summary>
 		/// Open an existing document an return it
 		/// </summary>
-		public abstract Universe Open(Object Name);
+		public abstract Universe Open(object Name);
 		/// <summary>
 		/// Get a given child object
 		/// </summary>
-		public abstract Universe get_Item(Object index);
+		public abstract Universe get_Item(object index);
 	}
 }

@@ -12,7 +12,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper
 		public abstract int Height{get;set;}
 		public abstract int Left{get;set;}
 		public abstract int Top{get;set;}
-		public abstract DesignerSdkWrapper.DsWindowState State{get;set;}
+		public abstract DsWindowState State{get;set;}
 		public abstract void Activate();
 
 	}

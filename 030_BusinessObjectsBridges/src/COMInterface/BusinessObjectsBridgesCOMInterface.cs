@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using BusinessObjects.Bridges.Common.Services;
 using BusinessObjects.Bridges.PluginInterface;
 using BusinessObjects.Bridges.Common.Tools;
-using BusinessObjects.Bridges.Common.Windows.Forms.ProviderList;
 using BusinessObjects.Bridges.Common.Services.Types;
 using System.Globalization;
 

@@ -396,9 +396,7 @@ namespace BusinessObjects.Bridges.COMInterface
         private void LoadAvailablePlugins()
         {
             string curDir = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            // LastIndexOf is taken on the string before the slash replacement. With forward
-            // slashes only it returns -1 and Substring throws.
-            curDir = curDir.Replace("/", @"\").Substring(0, curDir.LastIndexOf(@"\"));
+            curDir = System.IO.Path.GetDirectoryName(curDir);
 
             m_cAvailablePlugins = Global.Plugins.getPluginsForCOM(curDir);
         }
@@ -415,7 +413,7 @@ namespace BusinessObjects.Bridges.COMInterface
             }
 
             string curDir = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            curDir = curDir.Replace("/", @"\").Substring(0, curDir.LastIndexOf(@"\"));
+            curDir = System.IO.Path.GetDirectoryName(curDir);
 
             if (rbCreateUniverse.Checked)
             {

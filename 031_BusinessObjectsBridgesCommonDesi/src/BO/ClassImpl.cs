@@ -33,11 +33,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		/// Child collections are wrapped anew on every read; callers should not compare them by
 		/// reference.
 		/// </summary>
-		public override DesignerSdkWrapper.Objects Objects{get { return new ObjectsImpl(_obj.Objects);} }
-		public override DesignerSdkWrapper.PredefinedConditions PredefinedConditions{get { return new PredefinedConditionsImpl(_obj.PredefinedConditions);} }
-		public override DesignerSdkWrapper.Classes Classes{get { return new ClassesImpl(_obj.Classes);} }
+		public override Objects Objects{get { return new ObjectsImpl(_obj.Objects);} }
+		public override PredefinedConditions PredefinedConditions{get { return new PredefinedConditionsImpl(_obj.PredefinedConditions);} }
+		public override Classes Classes{get { return new ClassesImpl(_obj.Classes);} }
 		public override int Id{ get{ return _obj.Id;}set { _obj.Id=value;}}
-		public override DesignerSdkWrapper.Class RootClass{ 
+		public override Class RootClass{ 
 			get{ return new ClassImpl( _obj.RootClass );}
 			// Throws if value is not a ClassImpl, because the cast gives null before
 			// InternalObject is read.

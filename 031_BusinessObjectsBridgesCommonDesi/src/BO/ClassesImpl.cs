@@ -23,17 +23,17 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;}}
-		public override DesignerSdkWrapper.Class Add(string name)
+		public override Class Add(string name)
 		{
 			return new ClassImpl(_obj.Add(name));
 		}
 
-		public override DesignerSdkWrapper.Class get_Item( Object index ) 
+		public override Class get_Item( object index ) 
 		{
 			return new ClassImpl(_obj[index]);
 		}
 
-		public override DesignerSdkWrapper.Class get_FindClass( String name ) 
+		public override Class get_FindClass( String name ) 
 		{
 			// The lookup result is wrapped as is; a missing class gives a wrapper whose members
 			// then fail on use.

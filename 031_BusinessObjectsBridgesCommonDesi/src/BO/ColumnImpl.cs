@@ -26,15 +26,15 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsColumnType Type
         {
-            get { return ((IColumn)_obj).Type; }
+            get { return (DsColumnType)((IColumn)_obj).Type; }
             // Setting the value writes straight through to the designer model.
-            set { ((IColumn)_obj).Type = value; }
+            set { ((IColumn)_obj).Type = (DesignerBO.DsColumnType)value; }
         }
 
         public override DsColumnKey Key
         {
-            get { return ((IColumn)_obj).Key; }
-            set { ((IColumn)_obj).Key = value; }
+            get { return (DsColumnKey)((IColumn)_obj).Key; }
+            set { ((IColumn)_obj).Key = (DesignerBO.DsColumnKey)value; }
         }
     }
 }

@@ -43,7 +43,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsConnectionType Type
         {
-            get { return ((IConnection)_obj).Type; }
+            get { return (DsConnectionType)((IConnection)_obj).Type; }
         }
 
         public override void Test()

@@ -32,7 +32,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
         {
             // UseSingleSignOn is not passed on, because the BO Add takes no such argument; any
             // value given is ignored here.
-            return new ConnectionImpl(((IConnections)_obj).Add(Name, Type, NetworkLayer, DatabaseEngine, DatabaseSource, UserName, PassWord, Server));
+            return new ConnectionImpl(((IConnections)_obj).Add(Name, (DesignerBO.DsConnectionType)Type, NetworkLayer, DatabaseEngine, DatabaseSource, UserName, PassWord, Server));
         }
 
         public override Connection AddDialog()

@@ -33,7 +33,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
 		public override string Name { get { return _obj.Name ;} set { _obj.Name = value;} }
 		public override string Description { get { return _obj.Description;} set { _obj.Description = value ;} }
-		public override DesignerSdkWrapper.Joins Joins { get { return new JoinsImpl( _obj.Joins);} }
+		public override Joins Joins { get { return new JoinsImpl( _obj.Joins);} }
 
 		public override void Delete()
 		{

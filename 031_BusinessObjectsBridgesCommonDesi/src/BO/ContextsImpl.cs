@@ -23,12 +23,12 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override DesignerSdkWrapper.Context get_Item(Object index)
+		public override Context get_Item(object index)
 		{
 			return new ContextImpl(_obj[index]);
 		}
 		
-		public override DesignerSdkWrapper.Context Add(string Name)
+		public override Context Add(string Name)
 		{
 			DesignerBO.Context c = _obj.Add(Name) ;
 			return new ContextImpl( c );

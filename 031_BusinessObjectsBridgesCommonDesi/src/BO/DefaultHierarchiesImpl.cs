@@ -23,7 +23,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override DesignerSdkWrapper.DefaultHierarchy get_Item(Object index)
+		public override DefaultHierarchy get_Item(object index)
 		{
 			return new DefaultHierarchyImpl(_obj[index]);
 		}

@@ -23,11 +23,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override DesignerSdkWrapper.Hierarchy get_Item(Object index)
+		public override Hierarchy get_Item(object index)
 		{
 			return new HierarchyImpl(_obj[index]);
 		}
-		public override DesignerSdkWrapper.Hierarchy Add(String Name)
+		public override Hierarchy Add(String Name)
 		{
 			DesignerBO.CustomHierarchy h = _obj.Add(Name);
 			return new HierarchyImpl ( h );

@@ -23,6 +23,6 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		 
 		public override string Name { get { return _obj.Name;} set{ _obj.Name=value;}}
 		public override int Id { get { return _obj.Id; } set{ _obj.Id = value;}}
-		public override DesignerSdkWrapper.Objects Dimensions { get { return new ObjectsImpl(_obj.Dimensions);} }
+		public override Objects Dimensions { get { return new ObjectsImpl(_obj.Dimensions);} }
 	}
 }

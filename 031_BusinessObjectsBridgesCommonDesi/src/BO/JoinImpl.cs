@@ -27,33 +27,33 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		/// </summary>
 		public JoinImpl( String Expression )
 		{
-			_obj = new JoinClass(); 
+			_obj = new DesignerBO.JoinClass(); 
 			_obj.Expression = Expression ;
 		}
 		
-		public override DesignerSdkWrapper.Table FirstTable { 
+		public override Table FirstTable { 
 			get{ return new TableImpl(_obj.FirstTable);} 
 		}
-		public override DesignerSdkWrapper.Table SecondTable { 
+		public override Table SecondTable { 
 			get{ return new TableImpl(_obj.SecondTable);} 
 		}
-		public override DesignerSdkWrapper.Columns FirstColumns { 
+		public override Columns FirstColumns { 
 			get{ return new ColumnsImpl(_obj.FirstColumns);} 
 		}
-		public override DesignerSdkWrapper.Columns SecondColumns { 
+		public override Columns SecondColumns { 
 			get{ return new ColumnsImpl(_obj.SecondColumns);} 
 		}
-		public override DesignerSdkWrapper.DsCardinality Cardinality { 
-			get{ return _obj.Cardinality;} set{ _obj.Cardinality=value;}
+		public override DsCardinality Cardinality { 
+			get{ return (DsCardinality)_obj.Cardinality;} set{ _obj.Cardinality=(DesignerBO.DsCardinality)value;}
 		}
-		public override DesignerSdkWrapper.DsOuterJoin OuterJoin { 
-			get{ return _obj.OuterJoin;} 
+		public override DsOuterJoin OuterJoin { 
+			get{ return (DsOuterJoin)_obj.OuterJoin;} 
 			// Full outer joins are never passed through: dsFullOuter is stored as dsOuterLeft, so
 			// reading OuterJoin back returns left.
 			set{
 				if (value == BusinessObjects.Bridges.Common.DesignerSdkWrapper.DsOuterJoin.dsFullOuter)
 					value = BusinessObjects.Bridges.Common.DesignerSdkWrapper.DsOuterJoin.dsOuterLeft;
-				_obj.OuterJoin=value;} 
+				_obj.OuterJoin=(DesignerBO.DsOuterJoin)value;} 
 		}
 		public override Boolean ShortCut { 
 			get{ return _obj.ShortCut;} set{ _obj.ShortCut=value;}

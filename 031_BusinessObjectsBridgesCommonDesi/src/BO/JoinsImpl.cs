@@ -23,11 +23,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override DesignerSdkWrapper.Join get_Item(Object index)
+		public override Join get_Item(object index)
 		{
 			return new JoinImpl(_obj[index]);
 		}
-		public override DesignerSdkWrapper.Join Add(String Expression)
+		public override Join Add(String Expression)
 		{
 			return new JoinImpl(_obj.Add(Expression));
 		}

@@ -21,8 +21,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsObjKeyType Type
         {
-            get { return ((IKey)_obj).Type; }
-            set { ((IKey)_obj).Type = value; }
+            get { return (DsObjKeyType)((IKey)_obj).Type; }
+            set { ((IKey)_obj).Type = (DesignerBO.DsObjKeyType)value; }
         }
 
         public override String Select

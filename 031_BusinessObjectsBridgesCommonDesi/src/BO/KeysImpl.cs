@@ -33,7 +33,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
         }
 
         public override DsObjectType Type {
-            get { return ((IKeys)_obj).Type; }
+            get { return (DsObjectType)((IKeys)_obj).Type; }
             // The setter does nothing, so assignments are silently dropped and reading back
             // returns the designer value.
             set {} }

@@ -30,8 +30,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsObjectType Type
         {
-            get { return ((IObject)_obj).Type; }
-            set { ((IObject)_obj).Type = value; }
+            get { return (DsObjectType)((IObject)_obj).Type; }
+            set { ((IObject)_obj).Type = (DesignerBO.DsObjectType)value; }
         }
 
         public override String Description
@@ -61,14 +61,14 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsObjectQualification Qualification
         {
-            get { return ((IObject)_obj).Qualification; }
-            set { ((IObject)_obj).Qualification = value; }
+            get { return (DsObjectQualification)((IObject)_obj).Qualification; }
+            set { ((IObject)_obj).Qualification = (DesignerBO.DsObjectQualification)value; }
         }
 
         public override DsObjectAggregate AggregateFunction
         {
-            get { return ((IObject)_obj).AggregateFunction; }
-            set { ((IObject)_obj).AggregateFunction = value; }
+            get { return (DsObjectAggregate)((IObject)_obj).AggregateFunction; }
+            set { ((IObject)_obj).AggregateFunction = (DesignerBO.DsObjectAggregate)value; }
         }
 
         public override bool HasListOfValues
@@ -97,8 +97,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 
         public override DsObjectSecurityAccess SecurityAccessLevel
         {
-            get { return ((IObject)_obj).SecurityAccessLevel; }
-            set { ((IObject)_obj).SecurityAccessLevel = value; }
+            get { return (DsObjectSecurityAccess)((IObject)_obj).SecurityAccessLevel; }
+            set { ((IObject)_obj).SecurityAccessLevel = (DesignerBO.DsObjectSecurityAccess)value; }
         }
 
         public override bool CanBeUsedResult

@@ -27,7 +27,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		public override int Id { get { return _obj.Id; } set { _obj.Id=value;} }
 		public override string Where { get { return _obj.Where; } set { _obj.Where=value;} }
 		public override bool Show { get { return _obj.Show; } set { _obj.Show=value;} }
-		public override DesignerSdkWrapper.Class RootClass { 
+		public override Class RootClass { 
 			get { return new ClassImpl(_obj.RootClass); } 
 			// Only a ClassImpl carries a COM class; any other Class subtype or null makes the cast
 			// yield null and the dereference throw.

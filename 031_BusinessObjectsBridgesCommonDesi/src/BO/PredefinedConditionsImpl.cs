@@ -23,12 +23,12 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{get{return _obj.Count;} }
-		public override DesignerSdkWrapper.PredefinedCondition Add(string name,object  classname) 
+		public override PredefinedCondition Add(string name,object  classname) 
 		{
 			return new PredefinedConditionImpl(_obj.Add (name,classname ));
 		}
 
-		public override DesignerSdkWrapper.PredefinedCondition get_Item(object index) 
+		public override PredefinedCondition get_Item(object index) 
 		{
 			// The index is passed through untouched, so its accepted forms and range are whatever
 			// the COM collection allows.

@@ -42,12 +42,12 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		/// Every collection property builds a new wrapper per read, so hold the result rather than
 		/// re-reading it in loops.
 		/// </summary>
-		public override DesignerSdkWrapper.Tables Tables{ get { return new TablesImpl(_obj.Tables);}}
-		public override DesignerSdkWrapper.Classes Classes{ get { return new ClassesImpl(_obj.Classes);}}
-		public override DesignerSdkWrapper.Contexts Contexts { get { return new ContextsImpl(_obj.Contexts);}}
-		public override DesignerSdkWrapper.DefaultHierarchies DefaultHierarchies { get { return new DefaultHierarchiesImpl(_obj.DefaultHierarchies);}}
-		public override DesignerSdkWrapper.Hierarchies CustomHierarchies { get { return new HierarchiesImpl(_obj.CustomHierarchies);}}
-		public override DesignerSdkWrapper.Joins Joins{ get { return new JoinsImpl(_obj.Joins);}}
+		public override Tables Tables{ get { return new TablesImpl(_obj.Tables);}}
+		public override Classes Classes{ get { return new ClassesImpl(_obj.Classes);}}
+		public override Contexts Contexts { get { return new ContextsImpl(_obj.Contexts);}}
+		public override DefaultHierarchies DefaultHierarchies { get { return new DefaultHierarchiesImpl(_obj.DefaultHierarchies);}}
+		public override Hierarchies CustomHierarchies { get { return new HierarchiesImpl(_obj.CustomHierarchies);}}
+		public override Joins Joins{ get { return new JoinsImpl(_obj.Joins);}}
 		public override bool QualifierSupported{ get { return _obj.QualifierSupported;}}
 		public override bool OwnerSupported{ get { return _obj.OwnerSupported;}}
 		public override string Connection{ get { return _obj.Connection;} set { _obj.Connection = value;}}
@@ -59,7 +59,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		public override string CurrentObjectStrategy { get { return _obj.CurrentObjectStrategy;} set { _obj.CurrentObjectStrategy = value;}}
 		public override bool UseCustomHierarchies { get { return _obj.UseCustomHierarchies;} set { _obj.UseCustomHierarchies=value ;}}
 		public override string Language { get { return _obj.Language; } set { _obj.Language  =value; } }
-		public override DesignerSdkWrapper.Windows Windows { get{  return new WindowsImpl (_obj.Windows) ; } }
+		public override Windows Windows { get{  return new WindowsImpl (_obj.Windows) ; } }
 
 		public override void Activate()
 		{
@@ -107,7 +107,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		/// <summary>
 		/// Always throws ApplicationException; the arguments are ignored and COM is never called.
 		/// </summary>
-		public override void CheckIntegrityDlg(DesignerSdkWrapper.DsCheckFilter Filter,	DesignerSdkWrapper.DsCheckParseLevel ParseLevel)
+		public override void CheckIntegrityDlg(DsCheckFilter Filter,	DsCheckParseLevel ParseLevel)
 		{
 			throw new System.ApplicationException("Unavailable feature");
 		}

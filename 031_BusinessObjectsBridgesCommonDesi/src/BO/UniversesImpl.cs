@@ -23,17 +23,17 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override DesignerSdkWrapper.Universe get_Item(Object index)
+		public override Universe get_Item(object index)
 		{
 			return new UniverseImpl(_obj[index]);
 		}
 		
-		public override DesignerSdkWrapper.Universe Add()
+		public override Universe Add()
 		{
 				return new UniverseImpl(_obj.Add());
 		}
 
-		public override DesignerSdkWrapper.Universe Open(Object Name)
+		public override Universe Open(object Name)
 		{
 			return new UniverseImpl(_obj.Open(Name));
 		}

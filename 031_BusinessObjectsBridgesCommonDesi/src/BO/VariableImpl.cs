@@ -125,22 +125,22 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		{
 			get
 			{
-				return _obj.Type;
+				return (DsVariableType)_obj.Type;
 			}
 			set
 			{
-				_obj.Type = value;
+				_obj.Type = (DesignerBO.DsVariableType)value;
 			}
 		}
 		public override DsVariableType InterpretAs
 		{
 			get
 			{
-				return _obj.InterpretAs;
+				return (DsVariableType)_obj.InterpretAs;
 			}
 			set
 			{
-				_obj.InterpretAs = value;
+				_obj.InterpretAs = (DesignerBO.DsVariableType)value;
 			}
 		}
 		#endregion

@@ -26,8 +26,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		public override int Left{get{return _obj.Left ;}set{_obj.Left = value;}	}
 		public override int Top{get{return _obj.Top ;}set{_obj.Top=value;}	}
 		public override DsWindowState State{
-			get {return _obj.State;}
-			set {_obj.State = value;}
+			get {return (DsWindowState)_obj.State;}
+			set {_obj.State = (DesignerBO.DsWindowState)value;}
 		}
 
 		public override void Activate()

@@ -23,7 +23,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.BO
 		}
 		 
 		public override int Count{ get{ return _obj.Count;} }
-		public override Window get_Item(Object index)
+		public override Window get_Item(object index)
 		{
 			return new WindowImpl(_obj[index]);
 		}

@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto a join context, either one the designer supplies or one created here.

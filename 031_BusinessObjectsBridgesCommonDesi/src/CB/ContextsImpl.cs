@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto the join context collection.
@@ -26,10 +26,10 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 			return new ContextImpl((IJoinContext)_obj.Add(Name));
 		}
 
-		public override Context this[object index]
+		public override Context get_Item(object index)
 		{
 			// Same cast as Add; the index is forwarded as given.
-			get { return new ContextImpl((IJoinContext)_obj[index]); }
+			{ return new ContextImpl((IJoinContext)_obj[index]); }
 		}
 	}
 }

@@ -1,10 +1,10 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Security;
 
-	using DesignerCB;
 	using BusinessObjects.Bridges.Common;
 
     /// <summary>
@@ -173,7 +173,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
         public string GetInstallDirectory(DsDirectoryID DirectoryID)
         {
             // The cast does nothing for a field already typed Application.
-            return ((Application)m_iDesigner).GetInstallDirectory(DirectoryID);
+            return ((Application)m_iDesigner).GetInstallDirectory((DesignerCB.DsDirectoryID)DirectoryID);
         }
 
         #endregion

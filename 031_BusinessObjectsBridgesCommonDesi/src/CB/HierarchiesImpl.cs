@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto the designer's custom hierarchy collection; items are wrapped on access rather
@@ -29,9 +29,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		/// </summary>
 		/// <param name="index">The index to get from the collection.</param>
 		/// <value></value>
-		public override Hierarchy this[object index]
+		public override Hierarchy get_Item(object index)
 		{
-			get
 			{
 				// The index is passed through untouched, so whatever key kinds the designer
 				// accepts also work here.

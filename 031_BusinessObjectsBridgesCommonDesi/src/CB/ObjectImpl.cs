@@ -1,5 +1,4 @@
 using System;
-using BusinessObjects.Bridges.Common.Tools.Meta;
 
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {

@@ -1,4 +1,3 @@
-using BusinessObjects.Bridges.Common.Tools.Meta;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
 	/// <summary>

@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto the designer's open-universe collection.
@@ -23,9 +23,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 			get { return _obj.Count; }
 		}
 
-		public override Universe this[object index]
+		public override Universe get_Item(object index)
 		{
-			get
 			{
 				return new UniverseImpl(_obj[index]);
 			}

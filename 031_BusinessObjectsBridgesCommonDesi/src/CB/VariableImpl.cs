@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto a designer variable; every property reads or writes straight through.
@@ -113,8 +113,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		/// <value></value>
 		public override DsVariableType Type
 		{
-			get { return _obj.Type; }
-			set { _obj.Type = value; }
+			get { return (DsVariableType)_obj.Type; }
+			set { _obj.Type = (DesignerCB.DsVariableType)value; }
 		}
 
 		/// <summary>
@@ -125,8 +125,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		{
 			// Uses the same enumeration as Type but holds the interpreted return type, so the two
 			// can differ.
-			get { return _obj.InterpretAs; }
-			set { _obj.InterpretAs = value; }
+			get { return (DsVariableType)_obj.InterpretAs; }
+			set { _obj.InterpretAs = (DesignerCB.DsVariableType)value; }
 		}
 
 		/// <summary>

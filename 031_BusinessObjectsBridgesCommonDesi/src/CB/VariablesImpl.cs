@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto the designer's variable collection; read-only here, with no Add.
@@ -28,9 +28,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		/// </summary>
 		/// <param name="index"></param>
 		/// <value></value>
-		public override Variable this[object index]
+		public override Variable get_Item(object index)
 		{
-			get
 			{
 				return new VariableImpl(_obj[index]);
 			}

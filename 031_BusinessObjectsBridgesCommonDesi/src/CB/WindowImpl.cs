@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto a designer window; position, size and state are read and written live.
@@ -62,8 +62,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		{
 			// Changing State can change the window's geometry, so read Left, Top and Height again
 			// after setting it.
-			get { return _obj.State; }
-			set { _obj.State = value; }
+			get { return (DsWindowState)_obj.State; }
+			set { _obj.State = (DesignerCB.DsWindowState)value; }
 		}
 
 		/// <summary>

@@ -1,6 +1,6 @@
+using DesignerCB;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 {
-	using DesignerCB;
 
 	/// <summary>
 	/// Adapter onto the designer's window collection; every indexer read wraps a fresh item.
@@ -28,9 +28,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB
 		/// </summary>
 		/// <param name="index"></param>
 		/// <value></value>
-		public override Window this[object index]
+		public override Window get_Item(object index)
 		{
-			get
 			{
 				return new WindowImpl(_obj[index]);
 			}

@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto a table column; Name is read-only, while Type and Key can be changed.
@@ -29,8 +29,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// <value></value>
 		public override DsColumnType Type
 		{
-			get { return _obj.Type; }
-			set { _obj.Type = value; }
+			get { return (DsColumnType)_obj.Type; }
+			set { _obj.Type = (DesignerCB2.DsColumnType)value; }
 		}
 
 		/// <summary>
@@ -39,8 +39,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// <value></value>
 		public override DsColumnKey Key
 		{
-			get { return _obj.Key; }
-			set { _obj.Key = value; }
+			get { return (DsColumnKey)_obj.Key; }
+			set { _obj.Key = (DesignerCB2.DsColumnKey)value; }
 		}
 	}
 }

@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto a table's column collection.
@@ -28,9 +28,9 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// </summary>
 		/// <param name="index"></param>
 		/// <value></value>
-		public override Column this[object index]
+		public override Column get_Item(object index)
 		{
-			get { return new ColumnImpl(_obj[index]); }
+			{ return new ColumnImpl(_obj[index]); }
 		}
 
 		/// <summary>

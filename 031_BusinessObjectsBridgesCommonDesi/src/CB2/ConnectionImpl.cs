@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto a designer connection; its details are read-only here.
@@ -86,7 +86,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// <value></value>
 		public override DsConnectionType Type
 		{
-			get { return _obj.Type; }
+			get { return (DsConnectionType)_obj.Type; }
 		}
 
 

@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto the designer's connection list, which belongs to the application rather than to
@@ -29,9 +29,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// </summary>
 		/// <param name="index"></param>
 		/// <value></value>
-		public override Connection this[object index]
+		public override Connection get_Item(object index)
 		{
-			get
 			{
 				return new ConnectionImpl(_obj[index]);
 			}
@@ -55,7 +54,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 			// Every argument is forwarded unchanged; the object-typed ones let callers pass values
 			// the designer treats as optional. The password goes through as given, so callers
 			// should avoid logging it.
-			return new ConnectionImpl(_obj.Add(Name, Type, NetworkLayer, DatabaseEngine, DatabaseSource, UserName, PassWord, Server, UseSingleSignOn));
+			return new ConnectionImpl(_obj.Add(Name, (DesignerCB2.DsConnectionType)Type, NetworkLayer, DatabaseEngine, DatabaseSource, UserName, PassWord, Server, UseSingleSignOn));
 		}
 
 		/// <summary>

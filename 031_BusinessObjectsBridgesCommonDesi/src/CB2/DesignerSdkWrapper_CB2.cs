@@ -232,11 +232,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.Type;
+                return (DsVariableType)_obj.Type;
             }
             set
             {
-                _obj.Type = value;
+                _obj.Type = (DesignerCB2.DsVariableType)value;
             }
         }
 
@@ -244,11 +244,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.InterpretAs;
+                return (DsVariableType)_obj.InterpretAs;
             }
             set
             {
-                _obj.InterpretAs = value;
+                _obj.InterpretAs = (DesignerCB2.DsVariableType)value;
             }
         }
 
@@ -424,7 +424,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 
         public string GetInstallDirectory(DsDirectoryID DirectoryID)
         {
-            return m_iDesigner.GetInstallDirectory(DirectoryID);
+            return m_iDesigner.GetInstallDirectory((DesignerCB2.DsDirectoryID)DirectoryID);
         }
     }
 }

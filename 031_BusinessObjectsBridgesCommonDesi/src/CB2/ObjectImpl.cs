@@ -48,11 +48,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.Type; 
+                return (DsObjectType)_obj.Type; 
             }
             set
             {
-                _obj.Type = value; 
+                _obj.Type = (DesignerCB2.DsObjectType)value; 
             }
         }
 
@@ -108,11 +108,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.Qualification; 
+                return (DsObjectQualification)_obj.Qualification; 
             }
             set
             {
-                _obj.Qualification = value; 
+                _obj.Qualification = (DesignerCB2.DsObjectQualification)value; 
             }
         }
 
@@ -120,11 +120,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.AggregateFunction; 
+                return (DsObjectAggregate)_obj.AggregateFunction; 
             }
             set
             {
-                _obj.AggregateFunction = value; 
+                _obj.AggregateFunction = (DesignerCB2.DsObjectAggregate)value; 
             }
         }
 
@@ -180,11 +180,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.SecurityAccessLevel; 
+                return (DsObjectSecurityAccess)_obj.SecurityAccessLevel; 
             }
             set
             {
-                _obj.SecurityAccessLevel = value; 
+                _obj.SecurityAccessLevel = (DesignerCB2.DsObjectSecurityAccess)value; 
             }
         }
 
@@ -616,11 +616,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.Type; 
+                return (DsObjKeyType)_obj.Type; 
             }
             set
             {
-                _obj.Type = value; 
+                _obj.Type = (DesignerCB2.DsObjKeyType)value; 
             }
         }
 
@@ -706,7 +706,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         /// </summary>
         public override DsObjectType Type
         {
-            get{ return _obj.Type; } 
+            get{ return (DsObjectType)_obj.Type; } 
             set{}
         }
     }
@@ -1130,11 +1130,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.Cardinality; 
+                return (DsCardinality)_obj.Cardinality; 
             }
             set
             {
-                _obj.Cardinality = value; 
+                _obj.Cardinality = (DesignerCB2.DsCardinality)value; 
             }
         }
 
@@ -1142,11 +1142,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.OuterJoin; 
+                return (DsOuterJoin)_obj.OuterJoin; 
             }
             set
             {
-                _obj.OuterJoin = value; 
+                _obj.OuterJoin = (DesignerCB2.DsOuterJoin)value; 
             }
         }
 
@@ -1791,11 +1791,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
         {
             get
             {
-                return _obj.State; 
+                return (DsWindowState)_obj.State; 
             }
             set
             {
-                _obj.State = value; 
+                _obj.State = (DesignerCB2.DsWindowState)value; 
             }
         }
 

@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto a designer table, which may be a plain table, an alias or a derived table.

@@ -1,6 +1,6 @@
+using DesignerCB2;
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 {
-	using DesignerCB2;
 
 	/// <summary>
 	/// Adapter onto the universe's table collection.
@@ -36,9 +36,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.CB2
 		/// </summary>
 		/// <param name="index"></param>
 		/// <value></value>
-		public override Table this[object index]
+		public override Table get_Item(object index)
 		{
-			get
 			{
 				return new TableImpl(_obj[index]);
 			}

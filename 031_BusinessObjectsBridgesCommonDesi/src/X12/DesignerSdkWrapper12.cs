@@ -1,7 +1,6 @@
 using System;
 using DesignerX12;
 using System.Runtime.InteropServices;
-using ExceptionUtils = BusinessObjects.Bridges.Common.ExceptionUtils;
 
 namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 {
@@ -54,14 +53,14 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 
         public override DsCardinality Cardinality
         {
-            get { return _obj.Cardinality; }
-            set { _obj.Cardinality = value; }
+            get { return (DsCardinality)_obj.Cardinality; }
+            set { _obj.Cardinality = (DesignerX12.DsCardinality)value; }
         }
 
         public override DsOuterJoin OuterJoin
         {
-            get { return _obj.OuterJoin; }
-            set { _obj.OuterJoin = value; }
+            get { return (DsOuterJoin)_obj.OuterJoin; }
+            set { _obj.OuterJoin = (DesignerX12.DsOuterJoin)value; }
         }
 
         public override Boolean ShortCut
@@ -104,7 +103,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         /// The index is passed straight to the COM collection, so whatever key types it accepts
         /// (position or name) work here, and a bad key fails there.
         /// </summary>
-        public override Join get_Item(Object index)
+        public override Join get_Item(object index)
         {
             return new JoinImpl(_obj[index]);
         }
@@ -163,7 +162,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             get { return _obj.Count; }
         }
 
-        public override DefaultHierarchy get_Item(Object index)
+        public override DefaultHierarchy get_Item(object index)
         {
             return new DefaultHierarchyImpl(_obj[index]);
         }
@@ -217,7 +216,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             get { return _obj.Count; }
         }
 
-        public override Hierarchy get_Item(Object index)
+        public override Hierarchy get_Item(object index)
         {
             return new HierarchyImpl(_obj[index]);
         }
@@ -442,7 +441,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         /// <summary>
         /// Name is an Object because it is handed unchanged to the COM method.
         /// </summary>
-        public override void SaveAs(Object Name)
+        public override void SaveAs(object Name)
         {
             _obj.SaveAs(Name);
         }
@@ -463,7 +462,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         /// </summary>
         public override void CheckIntegrityDlg(DsCheckFilter Filter, DsCheckParseLevel ParseLevel)
         {
-            _obj.CheckIntegrityDlg(Filter, ParseLevel);
+            _obj.CheckIntegrityDlg((DesignerX12.DsCheckFilter)Filter, (DesignerX12.DsCheckParseLevel)ParseLevel);
         }
 
         public override void SaveAsPdf(String FileName)
@@ -486,7 +485,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             get { return _obj.Count; }
         }
 
-        public override Universe get_Item(Object index)
+        public override Universe get_Item(object index)
         {
             return new UniverseImpl(_obj[index]);
         }
@@ -500,7 +499,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         /// Opens through the designer, so a logon is needed first; the returned wrapper is over the
         /// universe the designer opened.
         /// </summary>
-        public override Universe Open(Object Name)
+        public override Universe Open(object Name)
         {
             return new UniverseImpl(_obj.Open(Name));
         }
@@ -545,8 +544,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 
         public override DsWindowState State
         {
-            get { return _obj.State; }
-            set { _obj.State = value; }
+            get { return (DsWindowState)_obj.State; }
+            set { _obj.State = (DesignerX12.DsWindowState)value; }
         }
 
         public override void Activate()
@@ -569,7 +568,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             get { return _obj.Count; }
         }
 
-        public override Window get_Item(Object index)
+        public override Window get_Item(object index)
         {
             return new WindowImpl(_obj[index]);
         }
@@ -646,7 +645,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             return new ContextImpl((DesignerX12.IJoinContext)_obj.Add(Name));
         }
 
-        public override Context get_Item(Object index)
+        public override Context get_Item(object index)
         {
             return new ContextImpl((DesignerX12.IJoinContext)_obj[index]);
         }
@@ -723,14 +722,14 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 
         public override DsVariableType Type
         {
-            get { return _obj.Type; }
-            set { _obj.Type = value; }
+            get { return (DsVariableType)_obj.Type; }
+            set { _obj.Type = (DesignerX12.DsVariableType)value; }
         }
 
         public override DsVariableType InterpretAs
         {
-            get { return _obj.InterpretAs; }
-            set { _obj.InterpretAs = value; }
+            get { return (DsVariableType)_obj.InterpretAs; }
+            set { _obj.InterpretAs = (DesignerX12.DsVariableType)value; }
         }
 
         public override void Delete()
@@ -793,7 +792,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 		/// translator:		.net framework
 		/// </summary>
 		/// <param name="iDesigner"></param>
-        public DesignerSdkWrapperX12(Object iDesigner)
+        public DesignerSdkWrapperX12(object iDesigner)
         {
 			// If the object passed in is not a designer Application, the field is left null and
 			// later member calls throw NullReferenceException, while Logoff returns early.
@@ -855,8 +854,8 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 
         public void Login(String  szUser		 , 
 						  String  szPassword	 , 
-						  Object  oParam1		 , 
-						  Object  oParam2		 )
+						  object  oParam1		 , 
+						  object  oParam2		 )
         {
             // Non-string extra parameters become null through the as casts rather than throwing.
             this.m_iDesigner.Logon(szUser              ,
@@ -894,7 +893,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
 
         public string GetInstallDirectory(DsDirectoryID DirectoryID)
         {
-            return this.m_iDesigner.GetInstallDirectory(DirectoryID);
+            return this.m_iDesigner.GetInstallDirectory((DesignerX12.DsDirectoryID)DirectoryID);
         }
     }
 }

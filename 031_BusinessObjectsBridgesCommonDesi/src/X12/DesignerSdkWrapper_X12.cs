@@ -73,7 +73,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get 
             { 
-                return _obj.Type; 
+                return (DsConnectionType)_obj.Type; 
             }
         }
 
@@ -119,7 +119,7 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
                             object UseSingleSignOn)
         {
             return new ConnectionImpl(_obj.Add(Name,
-                         Type,
+                         (DesignerX12.DsConnectionType)Type,
                          NetworkLayer,
                          DatabaseEngine,
                          DatabaseSource,
@@ -165,11 +165,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Type;
+                return (DsColumnType)_obj.Type;
             }
             set
             {
-                _obj.Type = value;
+                _obj.Type = (DesignerX12.DsColumnType)value;
             }
         }
 
@@ -177,11 +177,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Key;
+                return (DsColumnKey)_obj.Key;
             }
             set
             {
-                _obj.Key = value;
+                _obj.Key = (DesignerX12.DsColumnKey)value;
             }
         }
     }
@@ -464,11 +464,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Type;
+                return (DsObjectType)_obj.Type;
             }
             set
             {
-                _obj.Type = value;
+                _obj.Type = (DesignerX12.DsObjectType)value;
             }
         }
 
@@ -524,11 +524,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Qualification;
+                return (DsObjectQualification)_obj.Qualification;
             }
             set
             {
-                _obj.Qualification = value;
+                _obj.Qualification = (DesignerX12.DsObjectQualification)value;
             }
         }
 
@@ -536,11 +536,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.AggregateFunction;
+                return (DsObjectAggregate)_obj.AggregateFunction;
             }
             set
             {
-                _obj.AggregateFunction = value;
+                _obj.AggregateFunction = (DesignerX12.DsObjectAggregate)value;
             }
         }
 
@@ -596,11 +596,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.SecurityAccessLevel;
+                return (DsObjectSecurityAccess)_obj.SecurityAccessLevel;
             }
             set
             {
-                _obj.SecurityAccessLevel = value;
+                _obj.SecurityAccessLevel = (DesignerX12.DsObjectSecurityAccess)value;
             }
         }
 
@@ -1025,11 +1025,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Type;
+                return (DsObjKeyType)_obj.Type;
             }
             set
             {
-                _obj.Type = value;
+                _obj.Type = (DesignerX12.DsObjKeyType)value;
             }
         }
 
@@ -1114,11 +1114,11 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
         {
             get
             {
-                return _obj.Type;
+                return (DsObjectType)_obj.Type;
             }
             set
             {
-                _obj.Type = value;
+                _obj.Type = (DesignerX12.DsObjectType)value;
             }
         }
     }
@@ -1182,14 +1182,14 @@ namespace BusinessObjects.Bridges.Common.DesignerSdkWrapper.X12
             }
         }
 
-        public override DesignerSdkWrapper.Attribute Item(object index)
+        public override Attribute Item(object index)
         {
             AttributeImpl attImpl = new AttributeImpl(_attr.Item(index));
 
             return attImpl;
         }
 
-        public override DesignerSdkWrapper.Attribute Add(string name)
+        public override Attribute Add(string name)
         {
             AttributeImpl attImpl = new AttributeImpl(_attr.Add(name));
 
