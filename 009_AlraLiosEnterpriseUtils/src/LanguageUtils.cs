@@ -3,7 +3,6 @@ using System.Text;
 using System.ComponentModel;
 using System.Globalization;
 using AlraLios.Enterprise;
-using AlraLios.Enterprise.InfoStore;
 
 namespace AlraLios.Enterprise.Utils
 {
@@ -431,10 +430,11 @@ namespace AlraLios.Enterprise.Utils
 				if ( infoObjects != null && infoObjects.Count > 0 )
 					childObject = infoObjects[1] as InfoObject;
 				// The fetched child is changed only if its title still equals the old localized
-				// value. The change is made on the queried instance only.
+				// value, and the change is committed to the InfoStore.
 				if ( childObject != null && childObject.Title == (string) titleProp.Value )
 				{
 					childObject.Title = title;
+					infoStore.Commit( infoObjects );
 				}
 			}
 
@@ -515,11 +515,10 @@ namespace AlraLios.Enterprise.Utils
 				InfoObjects infoObjects = infoStore.Query( "SELECT SI_DESCRIPTION FROM CI_INFOOBJECTS WHERE SI_ID=" + childId );
 				if ( infoObjects.Count > 0 )
 					childObject = infoObjects[1] as InfoObject;
-				// Equals throws if the child's Description is null, unlike the == comparison used
-				// for titles.
-				if ( childObject != null && childObject.Description.Equals( (string) descProp.Value ) )
+				if ( childObject != null && childObject.Description == (string) descProp.Value )
 				{
 					childObject.Description = description;
+					infoStore.Commit( infoObjects );
 				}
 			}
 
