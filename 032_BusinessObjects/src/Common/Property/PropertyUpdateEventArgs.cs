@@ -11,4 +11,11 @@ namespace BusinessObjects.Common.Property
 	/// </summary>
 	public delegate void PropertyUpdateEventHandler(object sender, PropertyUpdateEventArgs e);
 	#endregion
+
+	/// <summary>
+	/// Arguments of PropertyUpdateEventHandler.
+	/// </summary>
+	public class PropertyUpdateEventArgs : System.EventArgs
+	{
+	}
 }
