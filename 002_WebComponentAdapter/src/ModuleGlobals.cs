@@ -73,23 +73,20 @@ internal partial class Module
 	/// </summary>
 	public static bool mb()
 	{
-		lock (gStrings)
-		{
-			gStrings[-2] = "The web component is not initialized.";
-			gStrings[-3] = "The web component failed to initialize.";
-			gStrings[-4] = "The web component asked for an interface the server does not have.";
-			gStrings[-5] = "A parameter of the request is missing or not valid.";
-			gStrings[-6] = "The value was not found.";
-			gStrings[-7] = "The file was not found.";
-			gStrings[-8] = "You are not authorized to use this web component.";
-			gStrings[-9] = "The buffer is too small.";
-			gStrings[-10] = "The web component is disabled.";
-			gStrings[-11] = "Windows NT authentication is required.";
-			gStrings[-22] = "Single sign-on failed.";
-			gStrings[-23] = "Single sign-on is not supported.";
-			gStrings[-24] = "The web component server is disabled.";
-			gStrings[-25] = "Single sign-on is not set up on the web server.";
-		}
+		gStrings[-2] = "The web component is not initialized.";
+		gStrings[-3] = "The web component failed to initialize.";
+		gStrings[-4] = "The web component asked for an interface the server does not have.";
+		gStrings[-5] = "A parameter of the request is missing or not valid.";
+		gStrings[-6] = "The value was not found.";
+		gStrings[-7] = "The file was not found.";
+		gStrings[-8] = "You are not authorized to use this web component.";
+		gStrings[-9] = "The buffer is too small.";
+		gStrings[-10] = "The web component is disabled.";
+		gStrings[-11] = "Windows NT authentication is required.";
+		gStrings[-22] = "Single sign-on failed.";
+		gStrings[-23] = "Single sign-on is not supported.";
+		gStrings[-24] = "The web component server is disabled.";
+		gStrings[-25] = "Single sign-on is not set up on the web server.";
 		return true;
 	}
 }

@@ -19,11 +19,11 @@
 typedef uint16_t wchar16;
 
 enum { WRITEDATA = 15, SESSIONDATA2 = 21, URLDATA = 30, CLIENTDATA2 = 36, READDATA = 37 };
-enum { PARAM_LONG = 0, PARAM_DOUBLE = 1, PARAM_POINTER = 2 };
+enum { PARAM_LONG = 0, PARAM_POINTER = 2 };
 
 typedef struct {
 	int64_t type;
-	union { int32_t l; int64_t d; void *p; } v;
+	union { int32_t l; void *p; } v;
 	int64_t (*pfnFree)(void *);
 } ParameterBlock;
 
