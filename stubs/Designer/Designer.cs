@@ -141,12 +141,10 @@ namespace DesignerX12
 				universes.list[0].Close();
 		}
 
-		/// <summary>The host's folders, under the folder named by DESIGNER_HOME (default: this assembly's folder).</summary>
+		/// <summary>The host's folders, under this assembly's folder.</summary>
 		public string GetInstallDirectory(DsDirectoryID DirectoryID)
 		{
-			string home = Environment.GetEnvironmentVariable("DESIGNER_HOME");
-			if (string.IsNullOrEmpty(home))
-				home = System.IO.Path.GetDirectoryName(typeof(Application).Assembly.Location);
+			string home = System.IO.Path.GetDirectoryName(typeof(Application).Assembly.Location);
 			string[] folders = { "", "Documents", "Templates", "Universes", "Scripts" };
 			return System.IO.Path.Combine(home, folders[(int)DirectoryID]);
 		}

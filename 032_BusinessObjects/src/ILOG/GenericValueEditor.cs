@@ -128,12 +128,6 @@ namespace ILOG
 			LayoutParts();
 		}
 
-		protected override void OnEnabledChanged(EventArgs e)
-		{
-			base.OnEnabledChanged(e);
-			preview.Invalidate();
-		}
-
 		private void LayoutParts()
 		{
 			int buttonWidth = Math.Min(16, Width);
