@@ -22,7 +22,6 @@ namespace com.alralios.common.keycode
 				enm_dt_active = limitNone
 			}
 
-			internal int m_productId;
 			internal string m_name;
 			internal int m_startBit;
 			internal int m_numBits;
@@ -34,7 +33,6 @@ namespace com.alralios.common.keycode
 
 			internal feature(int productId, string name, int startBit, int numBits, int value, int aggr, int limit, bool keycodeMandatory = false)
 			{
-				m_productId = productId;
 				m_name = name;
 				m_startBit = startBit;
 				m_numBits = numBits;

@@ -8,7 +8,7 @@ using System.IO;
 
 namespace AlraLios.Enterprise
 {
-	public class InfoObject : ISInfoObject, IDisposable
+	public class InfoObject : ISInfoObject
 	{
 		object m_Impl;
 		Properties m_Properties = new Properties();

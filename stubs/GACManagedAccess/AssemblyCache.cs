@@ -8,7 +8,6 @@ namespace System.GACManagedAccess
 {
 	public enum AssemblyCommitFlags
 	{
-		Default = 1,
 		Force = 2
 	}
 
