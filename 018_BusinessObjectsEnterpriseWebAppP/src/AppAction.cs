@@ -9,10 +9,6 @@ public class AppAction : MarshalByRefObject, IDisposable
 {
     private Internal.IAction m_Impl;
 
-    public Internal.AppAction COM_CLASS {
-        get { return (Internal.AppAction) m_Impl; }
-    }
-
     public Internal.IAction COM_INTERFACE {
         get { return m_Impl; }
     }

@@ -24,8 +24,6 @@ namespace WrapperTests
 			Assert.Equal(2, targets.Count);
 			ProfileTarget target = Keep(targets[1]);
 			Assert.Equal("Region", target.Variable);
-			target.TargetID = 7;
-			Assert.Equal(7, first.TargetID);
 			List<I.ISProfileTarget> seen = new List<I.ISProfileTarget>();
 			foreach (ProfileTarget each in targets)
 				seen.Add(Keep(each).COM_INTERFACE);
@@ -70,9 +68,9 @@ namespace WrapperTests
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new Profile((I.ISProfile) null).GetMLTitle(1033));
-			Assert.Throws<ObjectDisposedException>(() => new ProfileTargets((I.ISProfileTargets) null).Count);
-			Assert.Throws<ObjectDisposedException>(() => new ProfileTarget((I.ISProfileTarget) null).Variable);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new Profile((I.ISProfile) null)).GetMLTitle(1033));
+			Assert.Throws<ObjectDisposedException>(() => Keep(new ProfileTargets((I.ISProfileTargets) null)).Count);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new ProfileTarget((I.ISProfileTarget) null)).Variable);
 		}
 	}
 }

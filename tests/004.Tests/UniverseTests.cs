@@ -39,7 +39,7 @@ namespace WrapperTests
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new Universe((I.ISUniverse) null).ShortName);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new Universe((I.ISUniverse) null)).ShortName);
 		}
 	}
 }

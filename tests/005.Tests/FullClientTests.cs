@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using BusinessObjects.Enterprise.Desktop;
 using Xunit;
+using static WrapperTests.Fake;
 #if PART007
 using Prompts = BusinessObjects.Enterprise.Desktop.FullClientAddinPrompts;
 using Prompt = BusinessObjects.Enterprise.Desktop.FullClientAddinPrompt;
@@ -18,7 +20,7 @@ using PromptValues = BusinessObjects.Enterprise.Desktop.FullClientPromptValues;
 using DataProviders = BusinessObjects.Enterprise.Desktop.FullClientDataProviders;
 #endif
 
-namespace FullClientParts.Tests
+namespace WrapperTests
 {
 	// 005, 007 and 025 hold the same child wrappers under their own names; each test project compiles
 	// this file with its part's names (PART007, PART025, else 005).
@@ -27,30 +29,24 @@ namespace FullClientParts.Tests
 		[Fact]
 		public void PromptsCountIndexAndEnumerateAsWrappers()
 		{
-			FakePrompts fake = new FakePrompts();
-			fake.Items.Add(new FakePrompt { Name = "Year" });
-			fake.Items.Add(new FakePrompt { Name = "Region" });
-			Prompts prompts = new Prompts(fake);
-			GC.SuppressFinalize(prompts);
+			ISFullClientPrompt first = Fake.Of<ISFullClientPrompt>("get_Name", "Year");
+			ISFullClientPrompt second = Fake.Of<ISFullClientPrompt>("get_Name", "Region");
+			Prompts prompts = Keep(new Prompts(Fake.Of<ISFullClientPrompts>("get_Count", 2,
+				"get_Item", (Func<object[], object>) (a => (int) a[0] == 1 ? second : first),
+				"GetEnumerator", (Func<object[], object>) (a => new object[] { first, second }.GetEnumerator()))));
 
 			Assert.Equal(2, prompts.Count);
-			Prompt second = prompts[1];
-			GC.SuppressFinalize(second);
-			Assert.Equal("Region", second.Name);
+			Assert.Equal("Region", Keep(prompts[1]).Name);
 			List<string> names = new List<string>();
 			foreach (object item in prompts)
-			{
-				GC.SuppressFinalize(item);
-				names.Add(Assert.IsType<Prompt>(item).Name);
-			}
+				names.Add(Assert.IsType<Prompt>(Keep(item)).Name);
 			Assert.Equal(new[] { "Year", "Region" }, names);
 		}
 
 		[Fact]
 		public void WrapperWithoutInterfaceThrowsObjectDisposed()
 		{
-			PromptValues values = new PromptValues(null);
-			GC.SuppressFinalize(values);
+			PromptValues values = Keep(new PromptValues(null));
 			ObjectDisposedException e = Assert.Throws<ObjectDisposedException>(() => values.Count);
 			Assert.Equal(typeof(PromptValues).FullName, e.ObjectName);
 			Assert.Throws<ObjectDisposedException>(() => values.Add("1999"));
@@ -59,23 +55,18 @@ namespace FullClientParts.Tests
 		[Fact]
 		public void DeleteHandsAnIndexOnUnchanged()
 		{
-			FakeDataProviders fake = new FakeDataProviders();
-			DataProviders providers = new DataProviders(fake);
-			GC.SuppressFinalize(providers);
-			providers.Delete(1);
-			Assert.Equal(1, fake.Deleted);
+			ISFullClientDataProviders items = Fake.Of<ISFullClientDataProviders>();
+			Keep(new DataProviders(items)).Delete(1);
+			Assert.Equal(1, Fake.Behind(items).Last("Delete")[0]);
 		}
 
 		[Fact]
 		public void NullFromTheInterfaceComesBackAsNull()
 		{
-			Prompts prompts = new Prompts(new FakePrompts());
-			Prompt prompt = new Prompt(new FakePrompt());
-			GC.SuppressFinalize(prompts);
-			GC.SuppressFinalize(prompt);
+			Prompts prompts = Keep(new Prompts(Fake.Of<ISFullClientPrompts>()));
 			Assert.Null(prompts[0]);
 			Assert.Null(prompts.Add("Year"));
-			Assert.Null(prompt.Values);
+			Assert.Null(Keep(new Prompt(Fake.Of<ISFullClientPrompt>())).Values);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using BusinessObjects.Enterprise.Admin;
 using WrapperTests;
@@ -7,24 +6,6 @@ using Xunit;
 
 namespace AdminWrappers.Tests
 {
-	// Managed fakes of the cache server's list of connected processing servers (COM does not run here).
-	class FakeConnection : ISDocProcessingProcServerConnection
-	{
-		public string ServerName { get; set; }
-		public int Connections { get; set; }
-	}
-
-	class FakeConnections : ISDocProcessingProcServerConnections
-	{
-		public readonly List<ISDocProcessingProcServerConnection> Items = new List<ISDocProcessingProcServerConnection>();
-		public void __Z__________Reserved0() { }
-		public void __Z__________Reserved1() { }
-		public void __Z__________Reserved2() { }
-		public int Count { get { return Items.Count; } }
-		public ISDocProcessingProcServerConnection this[object index] { get { int i = (int)index; return i < Items.Count ? Items[i] : null; } }
-		public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
-	}
-
 	public class DocProcessingAdminTests
 	{
 		[Fact]
@@ -43,16 +24,17 @@ namespace AdminWrappers.Tests
 		[Fact]
 		public void ConnectionsCountIndexAndEnumerateAsWrappers()
 		{
-			FakeConnections fake = new FakeConnections();
-			fake.Items.Add(new FakeConnection { ServerName = "proc1", Connections = 2 });
-			fake.Items.Add(new FakeConnection { ServerName = "proc2", Connections = 5 });
-			DocProcessingProcServerConnections connections = new DocProcessingProcServerConnections(fake);
+			ISDocProcessingProcServerConnection first = Fake.Of<ISDocProcessingProcServerConnection>("get_ServerName", "proc1");
+			ISDocProcessingProcServerConnection second = Fake.Of<ISDocProcessingProcServerConnection>("get_ServerName", "proc2", "get_Connections", 5);
+			DocProcessingProcServerConnections connections = new DocProcessingProcServerConnections(Fake.Of<ISDocProcessingProcServerConnections>("get_Count", 2,
+				"get_Item", (Func<object[], object>) (a => (int) a[0] == 1 ? second : null),
+				"GetEnumerator", (Func<object[], object>) (a => new object[] { first, second }.GetEnumerator())));
 			GC.SuppressFinalize(connections);
 
 			Assert.Equal(2, connections.Count);
-			DocProcessingProcServerConnection second = connections[1];
-			GC.SuppressFinalize(second);
-			Assert.Equal(5, second.Connections);
+			DocProcessingProcServerConnection wrapped = connections[1];
+			GC.SuppressFinalize(wrapped);
+			Assert.Equal(5, wrapped.Connections);
 			Assert.Null(connections[2]);
 			List<string> names = new List<string>();
 			foreach (object item in connections)
@@ -68,7 +50,7 @@ namespace AdminWrappers.Tests
 		{
 			DocProcessingCacheAdmin none = new DocProcessingCacheAdmin(Fake.Of<ISDocProcessingCacheAdmin>());
 			DocProcessingCacheAdmin some = new DocProcessingCacheAdmin(Fake.Of<ISDocProcessingCacheAdmin>(
-				"get_DocProcessingProcServerConnection", new FakeConnections()));
+				"get_DocProcessingProcServerConnection", Fake.Of<ISDocProcessingProcServerConnections>()));
 			GC.SuppressFinalize(none);
 			GC.SuppressFinalize(some);
 			Assert.Null(none.DocProcessingProcServerConnection);

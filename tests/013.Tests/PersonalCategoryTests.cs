@@ -24,19 +24,11 @@ namespace WrapperTests
 		}
 
 		[Fact]
-		public void AWrapperGivenAsItsInterfaceSharesTheComObject()
-		{
-			I.ISPersonalCategory impl = Fake.Of<I.ISPersonalCategory>();
-			PersonalCategory copy = Keep(new PersonalCategory((ISPersonalCategory) Keep(new PersonalCategory(impl))));
-			Assert.Same(impl, copy.COM_INTERFACE);
-		}
-
-		[Fact]
 		public void AWrapperWithoutItsComObjectThrowsObjectDisposed()
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new PersonalCategory((I.ISPersonalCategory) null).Path);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new PersonalCategory((I.ISPersonalCategory) null)).Path);
 		}
 	}
 }

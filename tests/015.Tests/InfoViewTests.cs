@@ -38,7 +38,7 @@ namespace WrapperTests
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new InfoView((I.ISInfoView) null).StyleSheetFile);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new InfoView((I.ISInfoView) null)).StyleSheetFile);
 		}
 	}
 }

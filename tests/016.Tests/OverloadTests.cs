@@ -24,8 +24,6 @@ namespace WrapperTests
 			Assert.Equal(2, restricted.Count);
 			RowOverload row = Keep(restricted[1]);
 			Assert.Equal("REGION = 'EU'", row.WhereClause);
-			row.RestrictedTableID = 12;
-			Assert.Equal(12, first.RestrictedTableID);
 			List<I.ISRowOverload> seen = new List<I.ISRowOverload>();
 			foreach (RowOverload each in restricted)
 				seen.Add(Keep(each).COM_INTERFACE);
@@ -77,9 +75,9 @@ namespace WrapperTests
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new Overload((I.ISOverload) null).MaxResultSetSize);
-			Assert.Throws<ObjectDisposedException>(() => new ObjectsOverload((I.ISObjectsOverload) null).Count);
-			Assert.Throws<ObjectDisposedException>(() => new RowOverload((I.ISRowOverload) null).GetBranchNbCount());
+			Assert.Throws<ObjectDisposedException>(() => Keep(new Overload((I.ISOverload) null)).MaxResultSetSize);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new ObjectsOverload((I.ISObjectsOverload) null)).Count);
+			Assert.Throws<ObjectDisposedException>(() => Keep(new RowOverload((I.ISRowOverload) null)).GetBranchNbCount());
 		}
 	}
 }

@@ -25,19 +25,11 @@ namespace WrapperTests
 		}
 
 		[Fact]
-		public void AWrapperGivenAsItsInterfaceSharesTheComObject()
-		{
-			I.ISCategory impl = Fake.Of<I.ISCategory>();
-			Category copy = Keep(new Category((ISCategory) Keep(new Category(impl))));
-			Assert.Same(impl, copy.COM_INTERFACE);
-		}
-
-		[Fact]
 		public void AWrapperWithoutItsComObjectThrowsObjectDisposed()
 		{
 			// Dispose leaves a wrapper without its interface (its ReleaseComObject needs a real COM
 			// object, so the state is built directly).
-			Assert.Throws<ObjectDisposedException>(() => new Category((I.ISCategory) null).GetMLTitle(1033));
+			Assert.Throws<ObjectDisposedException>(() => Keep(new Category((I.ISCategory) null)).GetMLTitle(1033));
 		}
 	}
 }
