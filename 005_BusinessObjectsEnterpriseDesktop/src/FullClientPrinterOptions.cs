@@ -27,9 +27,10 @@ namespace BusinessObjects.Enterprise.Desktop
 
 
         /// <summary>
-        /// The wrapper owns the given reference from then on and releases it.
+        /// The constructor is public, so outside code can wrap an ISFullClientPrinterOptions it
+        /// already holds. From then on this wrapper owns that reference and releases it.
         /// </summary>
-        internal FullClientPrinterOptions(BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions impl)
+        public FullClientPrinterOptions(BusinessObjects.Enterprise.Desktop.ISFullClientPrinterOptions impl)
         {
             m_Impl = impl;
         }

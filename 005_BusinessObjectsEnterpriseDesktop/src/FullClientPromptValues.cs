@@ -29,7 +29,7 @@ namespace BusinessObjects.Enterprise.Desktop
         /// <summary>
         /// The wrapper owns the reference and releases it when disposed or finalized.
         /// </summary>
-        internal FullClientPromptValues(BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues impl)
+        public FullClientPromptValues(BusinessObjects.Enterprise.Desktop.ISFullClientPromptValues impl)
         {
             m_Impl = impl;
         }

@@ -27,9 +27,9 @@ namespace BusinessObjects.Enterprise.Desktop
 
 
         /// <summary>
-        /// The wrapper takes ownership of the given reference.
+        /// The constructor is public; the wrapper takes ownership of the given reference.
         /// </summary>
-        internal FullClientPrompts(BusinessObjects.Enterprise.Desktop.ISFullClientPrompts impl)
+        public FullClientPrompts(BusinessObjects.Enterprise.Desktop.ISFullClientPrompts impl)
         {
             m_Impl = impl;
         }

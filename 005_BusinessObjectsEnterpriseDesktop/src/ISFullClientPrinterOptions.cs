@@ -6,7 +6,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
     // No declaration in the project gives this interface's IID or the DispIds of its own members; they are new numbers.
     [ComImport, TypeLibType((short) 0x1040), Guid("FB0E266A-BB73-4BB1-A328-4E841AA1C9B9")]
-    internal interface ISFullClientPrinterOptions
+    public interface ISFullClientPrinterOptions
     {
         [DispId(186)]
         bool Enabled { [DispId(186), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(186), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }

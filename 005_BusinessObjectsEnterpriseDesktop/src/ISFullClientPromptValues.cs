@@ -7,7 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
     // No declaration in the project gives this interface's IID or the DispIds of its own members; they are new numbers.
     [ComImport, TypeLibType((short) 0x1040), Guid("A25D9CC0-0E1F-4151-973F-C78F7D9225CD")]
-    internal interface ISFullClientPromptValues : IEnumerable
+    public interface ISFullClientPromptValues : IEnumerable
     {
         [DispId(0x60000000), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
         void __Z__________Reserved0();

@@ -7,7 +7,7 @@ namespace BusinessObjects.Enterprise.Desktop
 
     // No declaration in the project gives this interface's IID or the DispIds of its own members; they are new numbers.
     [ComImport, TypeLibType((short) 0x1040), Guid("1B8DB0F6-A200-43A0-8DFB-87A4A87E0703")]
-    internal interface ISFullClientPrompts : IEnumerable
+    public interface ISFullClientPrompts : IEnumerable
     {
         [DispId(0x60000000), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
         void __Z__________Reserved0();
