@@ -48,6 +48,7 @@ http {
 		root $run/site;
 		location / {
 			include /etc/nginx/fastcgi_params;
+			fastcgi_param HTTP_HOST \$http_host;
 			fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
 			fastcgi_param PATH_INFO "";
 			fastcgi_pass 127.0.0.1:$fcgi_port;

@@ -60,8 +60,8 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter {
                     logFile = Path.Combine(logFilePath, logFile);
                 }
 
-                // Appends to an existing file. The writer is not set to auto-flush, so lines may
-                // stay buffered until a flush.
+                // Appends to an existing file. The writer is not set to auto-flush; the site's
+                // web.config turns on trace autoflush, so each line is flushed as it is written.
                 StreamWriter sw = new StreamWriter(logFile, true);
                 Trace.Listeners.Add(new TextWriterTraceListener(sw));
             }

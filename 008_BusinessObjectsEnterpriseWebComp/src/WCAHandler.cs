@@ -106,11 +106,8 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 			{
 				lock(s_sessionMap)
 				{
-					IDictionaryEnumerator ie = s_sessionMap.GetEnumerator();
-
-					while( ie.MoveNext()) 
+					foreach( string sessionID in new ArrayList(s_sessionMap.Keys) )
 					{ 
-						string sessionID = (string) ie.Key;
 						unregisterNativePointers(sessionID);
 					}
 					s_sessionMap.Clear();
