@@ -156,7 +156,7 @@ namespace BusinessObjects.Forms
 				}
 				catch(FileNotFoundException ex)
 				{
-					System.Windows.Forms.MessageBox.Show("{0} needs to be recompiled before choosing the localizer", ex.FileName);					
+					System.Windows.Forms.MessageBox.Show(string.Format("{0} needs to be recompiled before choosing the localizer", ex.FileName));					
 				}
 				catch(Exception)
 				{
