@@ -9,19 +9,11 @@ namespace com.alralios.common.keycode
 	/// </summary>
 	internal class KeyDecoderV12 : AbstractKeyDecoderV2
 	{
-		private int m_keyId;
 		private KeycodeDefinitionDataXML.feature[] m_features;
 
 		internal KeyDecoderV12()
 		{
 			m_features = null;
-		}
-
-		protected internal override int GetKeyDefId()
-		{
-			if (m_features == null)
-				return 0;
-			return m_keyId;
 		}
 
 		public override void Clear()
@@ -39,7 +31,6 @@ namespace com.alralios.common.keycode
 				(KeycodeDefinitionDataXML.feature[])KeycodeDefinitionDataXML.m_productFeaturesMap[keyId];
 			if (features == null)
 				throw new KeycodeException.InvalidProperty();
-			m_keyId = keyId;
 			m_features = features;
 
 			foreach (KeycodeDefinitionDataXML.feature ft in features)

@@ -17,10 +17,10 @@ namespace com.alralios.common.keycode
 			feature[] array2 = new feature[62];
 
 			// Entries are ordered by ascending name-table index. Most share the argument set 0, 0,
-			// 1, 5, 1 with recursive false. The entries that differ from it carry the per-product
+			// 1, 5, 1 with keycodeMandatory false. The entries that differ from it carry the per-product
 			// detail, so compare them across the three methods when editing one.
 			array2[0] = new feature(962, m_FeatureNamesTable[12], 0, 0, 1, 5, 1, keycodeMandatory: false);
-			// This is one of two entries flagged recursive in this product; the other is name 275.
+			// This is one of two entries flagged keycodeMandatory in this product; the other is name 275.
 			// Products 963 and 964 have no entry for name 13 and give name 54 these same arguments
 			// instead.
 			array2[1] = new feature(962, m_FeatureNamesTable[13], 75, 16, 0, 2, 1, keycodeMandatory: true);
@@ -141,7 +141,7 @@ namespace com.alralios.common.keycode
 			array2[31] = new feature(963, m_FeatureNamesTable[50], 0, 0, 1, 5, 1, keycodeMandatory: false);
 			// The third numeric argument is 0 here, where 962 and 964 use 4.
 			array2[32] = new feature(963, m_FeatureNamesTable[51], 0, 0, 0, 1, 1, keycodeMandatory: false);
-			// These are the same arguments that name 13 has in 962, including recursive true.
+			// These are the same arguments that name 13 has in 962, including keycodeMandatory true.
 			array2[33] = new feature(963, m_FeatureNamesTable[54], 75, 16, 0, 2, 1, keycodeMandatory: true);
 			array2[34] = new feature(963, m_FeatureNamesTable[204], 0, 0, 1, 5, 1, keycodeMandatory: false);
 			array2[35] = new feature(963, m_FeatureNamesTable[206], 0, 0, 1, 5, 1, keycodeMandatory: false);

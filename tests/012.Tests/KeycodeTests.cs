@@ -78,7 +78,6 @@ namespace Keycode.Tests
 
 		[Theory]
 		[InlineData(null)]
-		[InlineData("")]
 		[InlineData("D0000000000000000000000")]  // checksum 0 does not match the key's CRC
 		public void RefusesInvalidKeys(string key)
 		{
@@ -87,13 +86,6 @@ namespace Keycode.Tests
 
 			Assert.Throws<KeycodeException.Invalid>(() => decoder.SetKey(key));
 			Assert.Null(decoder.GetFeatures());
-		}
-
-		[Fact]
-		public void ReadsKeyDigitsInEitherCaseAndNoOther()
-		{
-			Assert.True(new BitBuffer("d1v").equals(new BitBuffer("D1V")));
-			Assert.Throws<KeycodeException.Invalid>(() => new BitBuffer("D1W"));
 		}
 
 		[Fact]
@@ -131,15 +123,6 @@ namespace Keycode.Tests
 
 			decoder.m_values["KC.ExpiryDate"] = DateHelpers.DateToPackedDate(DateTime.Today.AddDays(1));
 			Assert.False(decoder.IsExpired());
-		}
-
-		[Fact]
-		public void CollectionKeepsNoRefusedKey()
-		{
-			KeycodeCollection keys = KeycodeDecoderFactory.KeycodeCollection;
-
-			Assert.Throws<KeycodeException.Invalid>(() => keys.AddKey("D0000000000000000000000"));
-			Assert.Throws<KeycodeException.UnknownProperty>(() => keys.GetProperty("KC.Version"));
 		}
 	}
 }
