@@ -2,16 +2,11 @@ namespace BusinessObjects.Enterprise.Web.AppPlugin {
 using System;
 
 /// <summary>
-/// Wrapper of one action, as AppActions.GetItem hands it out; its rights are read through
-/// COM_INTERFACE.
+/// Wrapper of one action, as AppActions.GetItem hands it out.
 /// </summary>
 public class AppAction : MarshalByRefObject, IDisposable
 {
     private Internal.IAction m_Impl;
-
-    public Internal.IAction COM_INTERFACE {
-        get { return m_Impl; }
-    }
 
     internal AppAction(Internal.IAction impl)
     {

@@ -3,7 +3,7 @@ using System;
 
 /// <summary>
 /// Wrapper of one action bean, as AppActionBeans.GetItem hands it out and AppActionBeans.Add takes
-/// it; the bean's own calls go through COM_INTERFACE.
+/// it.
 /// </summary>
 public class AppActionBean : MarshalByRefObject, IDisposable
 {
@@ -11,10 +11,6 @@ public class AppActionBean : MarshalByRefObject, IDisposable
 
     public Internal.AppActionBean COM_CLASS {
         get { return (Internal.AppActionBean) m_Impl; }
-    }
-
-    public Internal.IActionBean COM_INTERFACE {
-        get { return m_Impl; }
     }
 
     internal AppActionBean(Internal.IActionBean impl)

@@ -9,8 +9,5 @@ namespace AlraLios.Enterprise
 	public enum CePictureState { cePictureNone }
 	public enum CePropFlags { cePropFlagBag = 1 }
 	public enum CeEnterpriseVersion { }
-	public enum CeOutputFormat { }
-	public enum CeProfileResolutionType { }
-	public enum CeDataBurstingMode { }
 	public enum CeTargetType { }
 }

@@ -52,7 +52,6 @@ namespace AlraLios.Enterprise
 			foreach ( InfoObject changed in objects )
 			{
 				InfoObject held = m_Objects.Find( o => o.ID == changed.ID );
-				if ( held == null ) m_Objects.Add( held = new InfoObject() );
 				foreach ( Property property in changed.Properties )
 					Properties.Copy( property, held.Properties );
 			}

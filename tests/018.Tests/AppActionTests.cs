@@ -19,7 +19,6 @@ namespace WrapperTests
 			Assert.Equal(2, beans.Count);
 			Assert.Null(beans.GetItem(0));
 			AppActionBean second = Keep(beans.GetItem(1));
-			Assert.Same(bean, second.COM_INTERFACE);
 			beans.Add(second);
 			Assert.Same(bean, Fake.Behind(impl).Last("Add")[0]);
 		}
