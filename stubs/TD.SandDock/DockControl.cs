@@ -13,15 +13,5 @@ namespace TD.SandDock
 		}
 
 		public Guid Guid { get; set; }
-
-		/// <summary>
-		/// Closes the document through its container, which may cancel it.
-		/// </summary>
-		public void Close()
-		{
-			DocumentContainer container = Parent as DocumentContainer;
-			if (container != null)
-				container.CloseDocument(this);
-		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
@@ -110,16 +109,11 @@ namespace ILOG
 		}
 
 		/// <summary>
-		/// The values offered for a choice: the standard values of the edited type.
+		/// The values offered for a choice; a derived editor gives them.
 		/// </summary>
 		public virtual object[] GetCustomValues()
 		{
-			if (converter == null || !converter.GetStandardValuesSupported())
-				return new object[0];
-			ICollection values = converter.GetStandardValues();
-			object[] result = new object[values.Count];
-			values.CopyTo(result, 0);
-			return result;
+			return new object[0];
 		}
 
 		protected override void OnResize(EventArgs e)
