@@ -43,6 +43,20 @@ namespace WrapperTests
 		}
 
 		[Fact]
+		public void FormatOptionsAndPrecacheLocaleReachTheInterfaceInOrder()
+		{
+			ISWebiFormatOptions options = Fake.Of<ISWebiFormatOptions>();
+			Keep(new WebiFormatOptions(options)).put_FormatOptions(CeWebiFormat.ceWebiFormatCSV, "\"", ";", "UTF-8", true);
+			Assert.Equal(new object[] { CeWebiFormat.ceWebiFormatCSV, "\"", ";", "UTF-8", true }, Fake.Behind(options).Last("put_FormatOptions"));
+
+			ISPrecacheLocales locales = Fake.Of<ISPrecacheLocales>();
+			ISPrecacheTypes types = Fake.Of<ISPrecacheTypes>("Add", Fake.Of<ISPrecacheType>("get_Locales", locales));
+			Keep(Keep(Keep(new PrecacheTypes(types)).Add(CePrecacheOutputType.cePrecacheOutputTypePDF)).Locales).Add("de-DE");
+			Assert.Equal(CePrecacheOutputType.cePrecacheOutputTypePDF, Fake.Behind(types).Last("Add")[0]);
+			Assert.Equal("de-DE", Fake.Behind(locales).Last("Add")[0]);
+		}
+
+		[Fact]
 		public void NullFromTheInterfaceComesBackAsNull()
 		{
 			WebiDocProperties properties = Keep(new WebiDocProperties(Fake.Of<ISWebiDocProperties>()));

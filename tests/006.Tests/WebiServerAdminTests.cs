@@ -1,5 +1,6 @@
 using System;
 using BusinessObjects.Enterprise.Admin;
+using WrapperTests;
 using Xunit;
 
 namespace AdminWrappers.Tests
@@ -14,6 +15,17 @@ namespace AdminWrappers.Tests
 			ObjectDisposedException e = Assert.Throws<ObjectDisposedException>(() => admin.MaxConnections);
 			Assert.Equal(typeof(WebiServerAdmin).FullName, e.ObjectName);
 			Assert.Throws<ObjectDisposedException>(() => admin.Commit());
+		}
+
+		[Fact]
+		public void StagedSettingReachesItsOwnMemberAndCommits()
+		{
+			ISWebiServerAdmin impl = Fake.Of<ISWebiServerAdmin>();
+			WebiServerAdmin admin = Fake.Keep(new WebiServerAdmin(impl));
+			admin.MaxConnectionsUpdate = 50;
+			admin.Commit();
+			Assert.Equal(new object[] { 50 }, Fake.Behind(impl).Last("set_MaxConnectionsUpdate"));
+			Assert.Equal(new object[0], Fake.Behind(impl).Last("Commit"));
 		}
 	}
 }

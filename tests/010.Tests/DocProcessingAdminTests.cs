@@ -22,6 +22,17 @@ namespace AdminWrappers.Tests
 		}
 
 		[Fact]
+		public void StagedSettingReachesItsOwnMemberAndCommits()
+		{
+			ISDocProcessingProcAdmin impl = Fake.Of<ISDocProcessingProcAdmin>();
+			DocProcessingProcAdmin proc = Fake.Keep(new DocProcessingProcAdmin(impl));
+			proc.MaxThreadsUpdate = 4;
+			proc.Commit();
+			Assert.Equal(new object[] { 4 }, Fake.Behind(impl).Last("set_MaxThreadsUpdate"));
+			Assert.Equal(new object[0], Fake.Behind(impl).Last("Commit"));
+		}
+
+		[Fact]
 		public void ConnectionsCountIndexAndEnumerateAsWrappers()
 		{
 			ISDocProcessingProcServerConnection first = Fake.Of<ISDocProcessingProcServerConnection>("get_ServerName", "proc1");

@@ -52,6 +52,17 @@ namespace WrapperTests
 		}
 
 		[Fact]
+		public void SubscribeAndUnsubscribeReachTheirOwnMembers()
+		{
+			I.ISPublication impl = Fake.Of<I.ISPublication>();
+			Publication publication = Keep(new Publication(impl));
+			publication.Subscribe(12);
+			publication.Unsubscribe(34);
+			Assert.Equal(new object[] { 12 }, Fake.Behind(impl).Last("Subscribe"));
+			Assert.Equal(new object[] { 34 }, Fake.Behind(impl).Last("Unsubscribe"));
+		}
+
+		[Fact]
 		public void EnumsCrossToTheInternalOnesAndBack()
 		{
 			I.ISPublication impl = Fake.Of<I.ISPublication>();
