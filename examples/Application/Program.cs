@@ -40,6 +40,8 @@ namespace Example
 			document.Text = "A document of the example application.";
 			Guid guid = AddChildFrame("Document 1", document);
 			Console.WriteLine("Document {0} opened", guid);
+			IChildFrameService frames = (IChildFrameService)ServiceFactory.GetService(typeof(IChildFrameService));
+			frames.FrameClosing += delegate(object sender, CloseFrameEventArgs args) { Console.WriteLine("Document {0} closing", args.ClosingFrame); };
 		}
 
 		public override void ExitInstance()

@@ -13,5 +13,15 @@ namespace TD.SandDock
 		}
 
 		public Guid Guid { get; set; }
+
+		/// <summary>
+		/// Closes the document through its container, which may cancel it.
+		/// </summary>
+		public void Close()
+		{
+			DocumentContainer container = Parent as DocumentContainer;
+			if (container != null)
+				container.CloseDocument(this);
+		}
 	}
 }

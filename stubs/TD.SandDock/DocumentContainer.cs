@@ -11,7 +11,7 @@ namespace TD.SandDock
 	public delegate void ActiveDocumentEventHandler(object sender, ActiveDocumentEventArgs e);
 
 	/// <summary>
-	/// The tabbed document area.
+	/// The tabbed document area. A middle click on a tab closes that document.
 	/// </summary>
 	public class DocumentContainer : TabControl
 	{
@@ -65,10 +65,35 @@ namespace TD.SandDock
 			RaiseActiveChanged();
 		}
 
+		/// <summary>
+		/// Asks the DocumentClosing handlers, then removes the document unless one cancelled.
+		/// </summary>
+		internal void CloseDocument(DockControl document)
+		{
+			DocumentClosingEventArgs e = new DocumentClosingEventArgs(document);
+			if (DocumentClosing != null)
+				DocumentClosing(this, e);
+			if (!e.Cancel)
+				RemoveDocument(document);
+		}
+
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			base.OnSelectedIndexChanged(e);
 			RaiseActiveChanged();
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			if (e.Button != MouseButtons.Middle)
+				return;
+			for (int i = 0; i < TabPages.Count; i++)
+				if (GetTabRect(i).Contains(e.Location))
+				{
+					CloseDocument((DockControl)TabPages[i]);
+					return;
+				}
 		}
 
 		private void RaiseActiveChanged()

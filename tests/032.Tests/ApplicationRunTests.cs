@@ -6,6 +6,7 @@ using BusinessObjects.Commands;
 using BusinessObjects.Common.Services;
 using BusinessObjects.Forms;
 using TD.SandBar;
+using TD.SandDock;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -77,6 +78,7 @@ namespace BusinessObjects.Tests
 		public static string Title;
 		public static Control Content;
 		public static DispatchingDocument Dispatcher = new DispatchingDocument();
+		public static int OpenAfterCancelledClose, OpenAfterClose;
 		public static List<string> Activations = new List<string>();
 
 		protected override void OnLoad(EventArgs e)
@@ -100,6 +102,14 @@ namespace BusinessObjects.Tests
 			commands.SetCommand(button, save);
 			commands.EndInit();
 			button.PerformClick();
+
+			CloseFrameEventHandler cancel = delegate(object sender, CloseFrameEventArgs args) { args.Cancel = true; };
+			frames.FrameClosing += cancel;
+			((DockControl)plain.Parent).Close();
+			OpenAfterCancelledClose = frames.GetChildFrames().Length;
+			frames.FrameClosing -= cancel;
+			((DockControl)plain.Parent).Close();
+			OpenAfterClose = frames.GetChildFrames().Length;
 
 			BeginInvoke(new MethodInvoker(Close));
 		}
@@ -163,6 +173,13 @@ namespace BusinessObjects.Tests
 		public void CommandIsRoutedToTheActiveDocument()
 		{
 			Assert.Single(TestMainWindow.Dispatcher.Executed);
+		}
+
+		[Fact]
+		public void DocumentClosingCanBeCancelled()
+		{
+			Assert.Equal(2, TestMainWindow.OpenAfterCancelledClose);
+			Assert.Equal(1, TestMainWindow.OpenAfterClose);
 		}
 	}
 }
