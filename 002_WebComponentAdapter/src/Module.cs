@@ -389,12 +389,20 @@ internal partial class Module
 	public static extern unsafe CXLib301.SWCharString* mc(CXLib301.SWCharString* instance, uint start, uint length);
 
 	/// <summary>
-	/// Copies the NUL-terminated source byte by byte into the destination; sizeInBytes is never
-	/// read, so the destination must already hold strlen(strSource) + 1 bytes or the copy runs past
-	/// it.
+	/// Copies the NUL-terminated source byte by byte into the destination; if sizeInBytes cannot
+	/// hold strlen(strSource) + 1 bytes, nothing is copied, the destination is emptied when it has
+	/// room, and 34 (ERANGE) is returned.
 	/// </summary>
 	public static unsafe int strcpy_sec(sbyte* strDestination, uint sizeInBytes, sbyte* strSource)
 	{
+		if (strlen(strSource) >= sizeInBytes)
+		{
+			if (sizeInBytes != 0)
+			{
+				*strDestination = 0;
+			}
+			return 34;
+		}
 		sbyte* source = strSource;
 		sbyte current;
 		// Stores the distance between the two buffers once so a single moving pointer addresses
@@ -410,7 +418,7 @@ internal partial class Module
 			source++;
 		}
 		while (current != 0);
-		// Always returns 0; callers cannot tell from the result whether the copy fit.
+		// Returns 0 once the whole source, terminator included, has been copied.
 		return 0;
 	}
 
