@@ -141,6 +141,10 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
             {
                 fs = new FileStream(filename, FileMode.Create);
                 ins = m_request.InputStream;  
+                if (ins.CanSeek)
+                {
+                    ins.Seek(0, SeekOrigin.Begin);
+                }
                 byte[] buf = new byte[10000];
                 int nBytes;
                 do
@@ -547,18 +551,18 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
                 {
                     pos += 3;
 
-                    version = userAgent.Substring(pos, pos + 2 - pos);
+                    version = userAgent.Substring(pos, Math.Min(pos + 2, userAgent.Length) - pos);
                     tryPlatform = GetWinPlatform(version);
                     if (tryPlatform != WCPlatform.UNKNOWN)
                     {
                         return tryPlatform;
                     }
 
-                    string deviceSubstr = userAgent.Substring(pos, pos + 5 - pos);
+                    string deviceSubstr = userAgent.Substring(pos, Math.Min(pos + 5, userAgent.Length) - pos);
                     if (deviceSubstr.Equals("dows "))
                     {                
                         pos += 5;
-                        version = userAgent.Substring(pos, pos + 2 - pos);    
+                        version = userAgent.Substring(pos, Math.Min(pos + 2, userAgent.Length) - pos);    
                         tryPlatform = GetWinPlatform(version);
                         if (tryPlatform != WCPlatform.UNKNOWN)
                         {

@@ -61,11 +61,12 @@ namespace WebComponentAdapter.Tests
 			return port;
 		}
 
-		public byte[] Get(string path, CookieContainer cookies, string post = null)
+		public byte[] Get(string path, CookieContainer cookies, string post = null, string userAgent = null)
 		{
 			HttpWebRequest request = (HttpWebRequest) WebRequest.Create(Url + path);
 			request.Timeout = 30000;
 			request.CookieContainer = cookies;
+			request.UserAgent = userAgent;
 			if (post != null)
 			{
 				request.Method = "POST";
@@ -85,9 +86,9 @@ namespace WebComponentAdapter.Tests
 
 		public string LastContentType;
 
-		public string Page(string path, CookieContainer cookies, string post = null)
+		public string Page(string path, CookieContainer cookies, string post = null, string userAgent = null)
 		{
-			return Encoding.UTF8.GetString(Get(path, cookies, post));
+			return Encoding.UTF8.GetString(Get(path, cookies, post, userAgent));
 		}
 
 		public void Dispose()
@@ -135,6 +136,9 @@ namespace WebComponentAdapter.Tests
 			Assert.Contains("<h1>Hello Again</h1>", second);
 			Assert.Contains("hits in session=2; previous=World;", second);
 			Assert.Equal(Freed(first) + 1, Freed(second));
+
+			// A user agent that ends just after "win" still gets the page.
+			Assert.Contains("<h1>Hello Mac</h1>", site.Page("hello.csp?name=Mac", null, null, "Mozilla/5.0 Darwin"));
 		}
 
 		[Fact]
