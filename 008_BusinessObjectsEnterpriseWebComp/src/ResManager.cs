@@ -14,7 +14,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
     public sealed class ResManager
     {
         /// <summary>
-        /// Thread-static, so each thread sets its culture at most once; the initializer only runs
+        /// Thread-static, records that this thread's culture has been set; the initializer only runs
         /// for the first thread, others start at false by default.
         /// </summary>
         [ThreadStatic]
@@ -61,12 +61,12 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
             // note that IsCultureInfo_Set is a thread static variable so this function should
             // be called on the thread that needs the localization
 
-            // if IsCultureInfo_Set is already true then we can just return since there is
-            // nothing we need to do
-            if (!ResManager.IsCultureInfoSet && HttpContext.Current != null)
+            // pooled threads serve many requests, so the culture is set again on every
+            // request that has an HTTP context
+            if (HttpContext.Current != null)
 		    {
-                // this is the first time we have handled this thread's localization, so we may
-                // have to reset it.
+                // this request may come from a different browser than the last one on this
+                // thread, so we may have to reset it.
                 // if this is a Web Component (user logged into the portal), then we need to
                 // set the thread locale to the correct setting based on the browser locale.  If this
                 // is a Web Service, then the code will be running on a thread that IIS created, so we 
