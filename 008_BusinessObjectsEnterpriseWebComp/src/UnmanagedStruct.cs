@@ -173,7 +173,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter {
         private ParamType m_type;
 
         // long
-        private int m_long;
+        private long m_long;
 
         // double
         private long m_double;
@@ -200,7 +200,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter {
 
             switch (m_type) {
                 case ParamType.Long:
-                    m_long = Marshal.ReadInt32(src, interval);
+                    m_long = Marshal.ReadInt64(src, interval);
                     break;
                 case ParamType.Double:
                     // The double is carried as its raw 64-bit pattern and is never converted.
@@ -267,7 +267,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter {
 
             switch (m_type) {
                 case ParamType.Long:
-                    Marshal.WriteInt32(to, interval, m_long);
+                    Marshal.WriteInt64(to, interval, m_long);
                     break;
                 case ParamType.Double:
                     Marshal.WriteInt64(to, interval, m_double);

@@ -23,7 +23,7 @@ enum { PARAM_LONG = 0, PARAM_POINTER = 2 };
 
 typedef struct {
 	int64_t type;
-	union { int32_t l; void *p; } v;
+	union { int64_t l; void *p; } v;
 	int64_t (*pfnFree)(void *);
 } ParameterBlock;
 
