@@ -184,14 +184,14 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 							argName = argName.Trim();
 							argValue = argValue.Trim();
 
-							// A repeated name makes Hashtable.Add throw, so duplicates in the
-							// query are not tolerated.
-							m_queryStringMap.Add(argName, argValue);
+							// A repeated name keeps the last value given for it in the
+							// query.
+							m_queryStringMap[argName] = argValue;
 						}
 						else
 						{
 							// no value
-							m_queryStringMap.Add(arg, null);
+							m_queryStringMap[arg] = null;
 						}
 					}
 				}
