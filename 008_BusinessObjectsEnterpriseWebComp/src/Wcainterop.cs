@@ -287,9 +287,17 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 			LoggerManager.Verbose(String.Format("WriteData::_Clear"));
 			// Both the local buffer and anything the response already buffered are dropped. Bytes
 			// already flushed to the client cannot be taken back.
-			m_output.SetLength(0);
-			m_response.Clear();
-			return 1;
+			try
+			{
+				m_output.SetLength(0);
+				m_response.Clear();
+				return 1;
+			}
+			catch(Exception exception)
+			{
+				LoggerManager.Error(String.Format("WriteData::_Clear catch unexcepted exception, source: {0}, message: {1}, stack: {2}", exception.Source, exception.Message, exception.StackTrace));
+				return 0;
+			}
 		}
 
 		private int _Flush(IntPtr handle)
