@@ -15,7 +15,7 @@ namespace BusinessObjects.Enterprise.Desktop
 		ceWebIntelligenceRightUseFormulaLanguage			    = 16,
 		ceWebIntelligenceRightInteractiveUseFormattingToolbarAndMenu						= 20,
 		ceWebIntelligenceRightInteractiveUseReportingToolbarAndMenu							= 21,
-		ceWebIntelligenceRightInteractiveUseFormulaToolbarAndCreateVariables				= 16,
+		ceWebIntelligenceRightInteractiveUseFormulaToolbarAndCreateVariables				= 22,
 		ceWebIntelligenceRightInteractiveUseContextMenus									      = 23,
 		ceWebIntelligenceRightInteractiveShowDocumentSummary								      = 24,
 		ceWebIntelligenceRightInteractiveShowAppliedFilters									    = 25,
