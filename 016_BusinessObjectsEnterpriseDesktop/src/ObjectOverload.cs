@@ -55,12 +55,15 @@ public partial class ObjectOverload : System.MarshalByRefObject, System.IDisposa
 
    /// <summary>
    /// Accepts only another ObjectOverload wrapper; any other ISObjectOverload implementation fails
-   /// the cast with InvalidCastException. Both wrappers then share one COM reference, so disposing
-   /// either one releases it for both.
+   /// the cast with InvalidCastException. The new wrapper takes its own reference to the same COM
+   /// object, so disposing either one leaves the other usable.
    /// </summary>
    public ObjectOverload(ISObjectOverload impl)
    {
-      m_Impl = ((ObjectOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISObjectOverload source = ((ObjectOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISObjectOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    /// <summary>
