@@ -105,13 +105,13 @@ public partial class ObjectsOverload : System.MarshalByRefObject, System.IDispos
    } // end this
 
    /// <summary>
-   /// The argument goes to COM as given; a null result is returned as null, otherwise the caller
-   /// owns the new wrapper.
+   /// A managed wrapper is unwrapped to its COM interface and any other argument goes to COM as
+   /// given; a null result is returned as null, otherwise the caller owns the new wrapper.
    /// </summary>
    public BusinessObjects.Enterprise.Desktop.ObjectOverload Add(object overloadObject)
    {
       if (m_Impl == null) throw new System.ObjectDisposedException( this.GetType().ToString() );
-      BusinessObjects.Enterprise.Desktop.Internal.ISObjectOverload ret = m_Impl.Add(overloadObject);
+      BusinessObjects.Enterprise.Desktop.Internal.ISObjectOverload ret = m_Impl.Add(overloadObject is BusinessObjects.Enterprise.Desktop.ObjectOverload ? ((BusinessObjects.Enterprise.Desktop.ObjectOverload) overloadObject).COM_INTERFACE : overloadObject);
       System.GC.KeepAlive(m_Impl);
       if (ret == null) return null;
       return new BusinessObjects.Enterprise.Desktop.ObjectOverload(ret);
