@@ -233,7 +233,15 @@ namespace BusinessObjects.Foundation.Logging {
 
 			// Type.GetType on the assembly returns null when the type is not found, so a clear
 			// TypeLoadException is raised instead.
-			Type t = assembly.GetType(providerName);
+			Type t = null;
+			try {
+				t = assembly.GetType(providerName);
+			} catch (ArgumentException) {
+				// An assembly-qualified name is resolved through Type.GetType below.
+			}
+			if (t == null && providerName.IndexOf(',') >= 0) {
+				t = Type.GetType(providerName);
+			}
 			if (t == null) {
 				throw new TypeLoadException(providerName);
 			}

@@ -126,6 +126,12 @@ namespace BusinessObjects.Foundation.Logging.Tests {
 		}
 
 		[Fact]
+		public void AnAssemblyQualifiedProviderNameIsLoaded() {
+			LoggerManager.SetProvider(LoggerManager.DEFAULT_PROVIDER + ", BusinessObjects.Foundation.Logging", null);
+			Assert.True(LoggerManager.Enabled);
+		}
+
+		[Fact]
 		public void MissingOrBrokenOverrideFilesLeaveLoggingOff() {
 			foreach (string path in new[] { "/nonexistent/021.xml", TempFile("<log4net><root>") }) {
 				Environment.SetEnvironmentVariable(OVERRIDE_ENV, path);
