@@ -109,13 +109,14 @@ namespace BusinessObjects.Foundation.Logging.Spi {
 
 		///	<seealso cref="BusinessObjects.Foundation.Logging.Spi.ILoggingProvider.GetLogger(string, Assembly)">
 		public ILogger GetLogger(string name, Assembly callerAssembly) {
-			// Not synchronized; two threads with the same new assembly can both configure it, and
-			// the second Add throws.
-			if (!configuredAssemblies.Contains(callerAssembly.GetName().ToString())) {
-				ConfigureFor(callerAssembly);
-				configuredAssemblies.Add(callerAssembly.GetName().ToString(), callerAssembly);
-			} else {
-				BootstrapLogger.Debug("The assembly " + callerAssembly + " is already configured.");
+			// Synchronized so that each new assembly is configured and recorded exactly once.
+			lock (configuredAssemblies) {
+				if (!configuredAssemblies.Contains(callerAssembly.GetName().ToString())) {
+					ConfigureFor(callerAssembly);
+					configuredAssemblies.Add(callerAssembly.GetName().ToString(), callerAssembly);
+				} else {
+					BootstrapLogger.Debug("The assembly " + callerAssembly + " is already configured.");
+				}
 			}
 
 			// The per-assembly configuration is done by now, so the first logger from an assembly
