@@ -72,7 +72,7 @@ namespace BusinessObjects.Bridges.COMInterface
             // Keeps the first five characters and turns underscores into hyphens, so "fr_FR.UTF-8"
             // becomes "fr-FR". A null szCultureInfo throws here, outside the try block, so no
             // message box is shown for it.
-            string szNetCultureInfo = (szCultureInfo.Length > 5 ? szCultureInfo.Substring(0, 5).Replace("_", "-") : szCultureInfo);
+            string szNetCultureInfo = (szCultureInfo.Length > 5 ? szCultureInfo.Substring(0, 5) : szCultureInfo).Replace("_", "-");
             
             // An unknown culture name makes the CultureInfo constructor throw, which is reported
             // through the message box below.
