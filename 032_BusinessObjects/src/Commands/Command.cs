@@ -847,7 +847,8 @@ namespace BusinessObjects.Commands
 				if(command != null)
 				{
 					// Remembers the command's list, because ConvertFrom and GetStandardValues need
-					// it; they fail until a command has been converted to string once.
+					// it; ConvertFrom fails and GetStandardValues lists nothing until a command has
+					// been converted to string once.
 					_commandList = command.Parent;
 
 					// If the command is null command then return an empty string
@@ -879,6 +880,9 @@ namespace BusinessObjects.Commands
 		{
 			// Get the navigationManager commands
 			ArrayList list = new ArrayList();
+
+			if(_commandList == null)
+				return new StandardValuesCollection(list);
 
 			// The null command is listed first, so "no command" can be chosen in the designer.
 			list.Add(_commandList.Commands.Null);
