@@ -168,9 +168,9 @@ namespace BusinessObjects.Commands
 			} 
 			else
 				selectedItem.Selected = true;
-			// This needs at least one listed item; the editor opens this control only for a
-			// non-empty collection.
-			_lvSelection.EnsureVisible(_lvSelection.SelectedIndices[0]);
+			// Nothing is selected when no command has a designer name.
+			if (_lvSelection.SelectedIndices.Count > 0)
+				_lvSelection.EnsureVisible(_lvSelection.SelectedIndices[0]);
 		}
 
 		/// <summary>
