@@ -243,6 +243,14 @@ namespace BusinessObjects.Common.Editors
 				return;
 			}
 
+			if (offscreenB.Width != ClientRectangle.Width || offscreenB.Height != ClientRectangle.Height)
+			{
+				offscreenG.Dispose();
+				offscreenB.Dispose();
+				offscreenB = new Bitmap(ClientRectangle.Width,ClientRectangle.Height);
+				offscreenG = Graphics.FromImage(offscreenB);
+			}
+
 			Rectangle p1 = RectangleToClient(panel1.RectangleToScreen(panel1.ClientRectangle));
 			Rectangle p2 = RectangleToClient(panel2.RectangleToScreen(panel2.ClientRectangle));
 
@@ -1081,7 +1089,7 @@ namespace BusinessObjects.Common.Editors
 		protected override void OnCreateControl()
 		{
 			base.OnCreateControl ();
-			// The bitmap is sized once, when the control is created. OnPaint fills only this area.
+			// The bitmap is first sized when the control is created. OnPaint recreates it when the client size changes.
 			offscreenB = new Bitmap(ClientRectangle.Width,ClientRectangle.Height);
 			offscreenG = Graphics.FromImage(offscreenB);
 		}
