@@ -73,6 +73,11 @@ namespace BusinessObjects.Common.Editors
                 if ((_font != null) && (_font != value))
                     _font.Dispose();
                 _font = value;
+                if ((_fontBold != null) && (((value == null) ? "Tahoma" : value.Name) != _fontName || ((value == null) ? 8 : value.Size) != _fontSize))
+                {
+                    _fontBold.Dispose();
+                    _fontBold = null;
+                }
                 // Setting null falls back to Tahoma 8 for later lazily built fonts.
                 _fontName = (value == null) ? "Tahoma" : value.Name;
                 _fontSize = (value == null) ? 8 : value.Size;
@@ -152,8 +157,8 @@ namespace BusinessObjects.Common.Editors
         public static Color Darken(Color c, int v)
         {
             // Subtracts v from each channel; e.g. (100,120,140) with v 30 gives (70,90,110). A
-            // channel below v makes FromArgb throw.
-            return Color.FromArgb(0xff, c.R - v, c.G - v, c.B - v);
+            // channel below v is clamped at zero.
+            return Color.FromArgb(0xff, Math.Max(0, c.R - v), Math.Max(0, c.G - v), Math.Max(0, c.B - v));
         }
     }
 }
