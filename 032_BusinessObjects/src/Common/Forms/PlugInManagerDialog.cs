@@ -50,7 +50,8 @@ namespace BusinessObjects.Common.Forms
 			// any selection can occur.
 			Assembly thisExe = System.Reflection.Assembly.GetExecutingAssembly();
 			using ( Stream file = thisExe.GetManifestResourceStream( "BusinessObjects.Common.Forms.Plugin.bmp" ) )
-				_plugInImage = Image.FromStream( file );
+			using ( Image img = Image.FromStream( file ) )
+				_plugInImage = new Bitmap( img );
 
 			FillList();
 			base.OnLoad(e);
@@ -79,7 +80,8 @@ namespace BusinessObjects.Common.Forms
 				{
 					pluginAssembly = plugIn.Service.GetType().Assembly;
 					using ( Stream file = pluginAssembly.GetManifestResourceStream( plugIn.Attribute.Image ) )
-						pbIcon.Image = Image.FromStream( file );
+					using ( Image img = Image.FromStream( file ) )
+						pbIcon.Image = new Bitmap( img );
 				}
 				catch ( Exception )
 				{
