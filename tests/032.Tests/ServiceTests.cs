@@ -108,7 +108,7 @@ namespace BusinessObjects.Tests
 			ServiceManager manager = new ServiceManager();
 			Assert.True(manager.AddService(typeof(IMruFiles), new MruFileService()));
 
-			Assert.Throws<ArgumentException>(() => manager.AddService(typeof(IMruFiles), new MruFileService()));
+			Assert.False(manager.AddService(typeof(IMruFiles), new MruFileService()));
 			Assert.Equal(new[] { typeof(IMruFiles) }, manager.RegisteredTypes);
 		}
 

@@ -161,7 +161,16 @@ namespace BusinessObjects.Common.Services
 						}
 
 						// create an instance
-						IPluggableService service = Activator.CreateInstance( t ) as IPluggableService;
+						IPluggableService service = null;
+						try
+						{
+							service = Activator.CreateInstance( t ) as IPluggableService;
+						}
+						catch ( Exception e )
+						{
+							Logging.Log.WriteLineForCategory( PLUGIN_LOG_CATEGORY, "Impossible to create an instance of {0} in {1}\r\n{2}", t.Name, filename, e.Message );
+							continue;
+						}
 						if ( service == null )
 						{
 							Logging.Log.WriteLineForCategory( PLUGIN_LOG_CATEGORY, "Impossible to create an instance of {0} in {1}", t.Name, filename );
@@ -230,6 +239,12 @@ namespace BusinessObjects.Common.Services
 			// parameters
 			if ( service == null ) throw new ArgumentNullException( "service" );
 			if ( (object)serviceInterface == null ) throw new ArgumentNullException( "serviceInterface" );
+
+			if ( _registeredTypes.Contains( serviceInterface ) )
+			{
+				Logging.Log.WriteLineForCategory( "Application", "Service '{0}' is already registered", serviceInterface.ToString() );
+				return false;
+			}
 
 			// start
 			try
