@@ -479,8 +479,8 @@ namespace BusinessObjects.Common
 				{
 					// look for a leaf node on our substree
 					StringSet wrapper = GetLeaf();
-					if (wrapper != null)
-						tag = GetLeaf()._tag;
+					if ((wrapper != null) && (wrapper._tag != null))
+						tag = wrapper._tag;
 				}
 				else
 				{
@@ -511,7 +511,7 @@ namespace BusinessObjects.Common
 				else
 				{
 					StringSet leaf = GetLeaf();
-					if (leaf != null)
+					if ((leaf != null) && (leaf._tag != null))
 						prefixTag = leaf._tag;
 				}
 
