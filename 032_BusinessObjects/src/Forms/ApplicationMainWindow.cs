@@ -56,7 +56,8 @@ namespace BusinessObjects.Forms {
             // The image is copied out before the stream is disposed by the using block; a missing
             // resource name yields a null stream and the load throws.
             using (Stream rss = asmb.GetManifestResourceStream("BusinessObjects.Common.Forms.Plugin.bmp"))
-                _plugInImage = Image.FromStream(rss);
+            using (Image streamImage = Image.FromStream(rss))
+                _plugInImage = new Bitmap(streamImage);
         }
 
         /// <summary>
