@@ -213,8 +213,9 @@ namespace BusinessObjects.Forms
 				}
 				else
 				{
-					// Without an earlier anchor, a Shift-click selects a range of one node.
-					if (_selectionAnchor == null)
+					// Without an earlier anchor under the same parent, a Shift-click selects a range
+					// of one node.
+					if (_selectionAnchor == null || _selectionAnchor.Parent != etn.Parent)
 					{
 						_selectionAnchor = etn;
 					}
@@ -473,6 +474,7 @@ namespace BusinessObjects.Forms
 					// Single-selection mode draws highlighting natively, so the custom colors are
 					// cleared before the node is handed to the base property.
 					etn.PaintNode(false);
+					_multiSelect = value;
 					base.SelectedNode = etn;
 				}
 				_multiSelect = value;
@@ -513,6 +515,7 @@ namespace BusinessObjects.Forms
 			// Removing nodes from the tree does not unselect them, so the selection list is
 			// emptied separately.
 			_selectedNodes.Clear();
+			_selectionAnchor = null;
 		}
 
 		#endregion // Public methods
