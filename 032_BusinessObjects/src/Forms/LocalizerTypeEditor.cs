@@ -41,13 +41,13 @@ namespace BusinessObjects.Forms
                if (prop == null)
                {
                   MessageBox.Show("Impossible to find a type without a RawAssembly property...\r\nYou need to close the form/control, recompile and open it again");
-                  return null;
+                  return value;
                }
                assemblyRaw = prop.GetValue(context.Instance) as Assembly;
                if (assemblyRaw == null)
                {
                   MessageBox.Show("Impossible to find a type without a RawAssembly property...\r\nYou need to close the form/control, recompile and open it again");
-                  return null;
+                  return value;
                }
                
                // Flags the component as being edited, when it has that property, before the
