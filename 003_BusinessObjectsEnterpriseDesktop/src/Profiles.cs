@@ -69,10 +69,13 @@ namespace BusinessObjects.Enterprise.Desktop
 		public ProfileTarget(ISProfileTarget impl)
 		{
 			// This constructor only accepts an ISProfileTarget that is really a ProfileTarget; any
-			// other implementation makes the cast throw InvalidCastException. It shares the COM
-			// interface of the given wrapper rather than taking its own reference, so disposing
-			// either one releases the object for both.
-			m_Impl = ((ProfileTarget) impl).COM_INTERFACE;
+			// other implementation makes the cast throw InvalidCastException. It takes its own
+			// reference to the same COM object as the given wrapper, so disposing either one leaves
+			// the other usable.
+			BusinessObjects.Enterprise.Desktop.Internal.ISProfileTarget source = ((ProfileTarget) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISProfileTarget)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		~ProfileTarget()
 		{
@@ -261,9 +264,13 @@ namespace BusinessObjects.Enterprise.Desktop
 		// without COM casting
 		public ProfileTargets(ISProfileTargets impl)
 		{
-			// As with ProfileTarget, only a ProfileTargets instance is accepted, and the COM
-			// interface is shared with the argument.
-			m_Impl = ((ProfileTargets) impl).COM_INTERFACE;
+			// As with ProfileTarget, only a ProfileTargets instance is accepted, and the new
+			// wrapper takes its own reference to the same COM object, so disposing either one
+			// leaves the other usable.
+			BusinessObjects.Enterprise.Desktop.Internal.ISProfileTargets source = ((ProfileTargets) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISProfileTargets)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		~ProfileTargets()
 		{

@@ -89,14 +89,17 @@ using AlraLios.Enterprise;
                 /// <summary>
                 /// impl must be a PersonalCategory instance, because the cast on the next line
                 /// throws InvalidCastException for any other implementation of the public
-                /// interface. The new wrapper shares the source's COM interface directly, so
-                /// disposing either one releases the interface the other uses.
+                /// interface. The new wrapper takes its own reference to the same COM object, so
+                /// disposing either one leaves the other usable.
                 /// </summary>
                 public PersonalCategory(BusinessObjects.Enterprise.Desktop.ISPersonalCategory impl) : base((AlraLios.Enterprise.ISInfoObject)impl)
 	        {
-        		// If the source was already disposed, COM_INTERFACE is null, and later calls on
-        		// this wrapper throw ObjectDisposedException.
-        		m_Impl = ((PersonalCategory)impl).COM_INTERFACE;
+        		// If the source was already disposed, COM_INTERFACE is null, and this constructor
+        		// throws ArgumentNullException.
+        		BusinessObjects.Enterprise.Desktop.Internal.ISPersonalCategory source = ((PersonalCategory)impl).COM_INTERFACE;
+        		System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+        		m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPersonalCategory)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+        		System.Runtime.InteropServices.Marshal.Release(unk);
 	        }
 
 		/// <summary>

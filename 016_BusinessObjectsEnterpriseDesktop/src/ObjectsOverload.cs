@@ -43,12 +43,15 @@ public partial class ObjectsOverload : System.MarshalByRefObject, System.IDispos
    } // end constructor
 
    /// <summary>
-   /// Only an ObjectsOverload wrapper is accepted; the new wrapper shares its COM reference, so
-   /// disposing either one affects both.
+   /// Only an ObjectsOverload wrapper is accepted; the new wrapper takes its own reference to the
+   /// same COM object, so disposing either one leaves the other usable.
    /// </summary>
    public ObjectsOverload(ISObjectsOverload impl)
    {
-      m_Impl = ((ObjectsOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISObjectsOverload source = ((ObjectsOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISObjectsOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    ~ObjectsOverload()

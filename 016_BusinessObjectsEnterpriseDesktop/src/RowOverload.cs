@@ -42,12 +42,16 @@ public partial class RowOverload : System.MarshalByRefObject, System.IDisposable
    } // end constructor
 
    /// <summary>
-   /// The argument must be a RowOverload wrapper, otherwise the cast throws; both wrappers share
-   /// one COM reference afterwards.
+   /// The argument must be a RowOverload wrapper, otherwise the cast throws; the new wrapper
+   /// takes its own reference to the same COM object, so disposing either one leaves the other
+   /// usable.
    /// </summary>
    public RowOverload(ISRowOverload impl)
    {
-      m_Impl = ((RowOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISRowOverload source = ((RowOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISRowOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    ~RowOverload()

@@ -43,12 +43,16 @@ public partial class RowsOverload : System.MarshalByRefObject, System.IDisposabl
    } // end constructor
 
    /// <summary>
-   /// Only a RowsOverload wrapper is accepted; other implementations fail the cast, and the two
-   /// wrappers share one COM reference.
+   /// Only a RowsOverload wrapper is accepted; other implementations fail the cast, and the new
+   /// wrapper takes its own reference to the same COM object, so disposing either one leaves the
+   /// other usable.
    /// </summary>
    public RowsOverload(ISRowsOverload impl)
    {
-      m_Impl = ((RowsOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISRowsOverload source = ((RowsOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISRowsOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    ~RowsOverload()

@@ -43,11 +43,15 @@ public partial class TableMappingOverload : System.MarshalByRefObject, System.ID
 
    /// <summary>
    /// The argument must already be a TableMappingOverload wrapper, otherwise InvalidCastException;
-   /// both wrappers then share the COM reference, so disposing one disposes both.
+   /// the new wrapper then takes its own reference to the same COM object, so disposing either
+   /// one leaves the other usable.
    /// </summary>
    public TableMappingOverload(ISTableMappingOverload impl)
    {
-      m_Impl = ((TableMappingOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingOverload source = ((TableMappingOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    /// <summary>

@@ -43,12 +43,15 @@ public partial class TableMappingsOverload : System.MarshalByRefObject, System.I
    } // end constructor
 
    /// <summary>
-   /// Accepts only a TableMappingsOverload wrapper and shares its COM reference, so disposing
-   /// either wrapper releases it for both.
+   /// Accepts only a TableMappingsOverload wrapper and takes its own reference to the same COM
+   /// object, so disposing either wrapper leaves the other usable.
    /// </summary>
    public TableMappingsOverload(ISTableMappingsOverload impl)
    {
-      m_Impl = ((TableMappingsOverload) impl).COM_INTERFACE;
+      BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingsOverload source = ((TableMappingsOverload) impl).COM_INTERFACE;
+      System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+      m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISTableMappingsOverload)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+      System.Runtime.InteropServices.Marshal.Release(unk);
    } // end constructor
 
    ~TableMappingsOverload()

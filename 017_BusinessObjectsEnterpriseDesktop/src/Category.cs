@@ -64,12 +64,15 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// Throws InvalidCastException unless impl is a Category; the two instances then share one
-		/// COM wrapper, so disposing either one releases it for both.
+		/// Throws InvalidCastException unless impl is a Category; the new instance then takes its
+		/// own reference to the same COM object, so disposing either one leaves the other usable.
 		/// </summary>
 		public Category(ISCategory impl) : base((ISInfoObject) impl)
 		{
-			m_Impl = ((Category) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISCategory source = ((Category) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISCategory)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>

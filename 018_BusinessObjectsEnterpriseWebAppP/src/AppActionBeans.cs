@@ -42,12 +42,16 @@ public partial class AppActionBeans : MarshalByRefObject, IDisposable, IActionBe
     }
 
     /// <summary>
-    /// Shares the native collection of another AppActionBeans; passing a different IActionBeans
-    /// implementation throws InvalidCastException.
+    /// Takes its own reference to the native collection of another AppActionBeans, so disposing
+    /// either one leaves the other usable; passing a different IActionBeans implementation throws
+    /// InvalidCastException.
     /// </summary>
     public AppActionBeans(IActionBeans impl)
     {
-        m_Impl = ((AppActionBeans) impl).COM_INTERFACE;
+        Internal.IActionBeans source = ((AppActionBeans) impl).COM_INTERFACE;
+        System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+        m_Impl = (Internal.IActionBeans)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+        System.Runtime.InteropServices.Marshal.Release(unk);
     }
 
     ~AppActionBeans()

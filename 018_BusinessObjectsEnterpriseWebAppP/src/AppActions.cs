@@ -46,7 +46,10 @@ public partial class AppActions : MarshalByRefObject, IDisposable, IActions
     /// </summary>
     public AppActions(IActions impl)
     {
-        m_Impl = ((AppActions) impl).COM_INTERFACE;
+        Internal.IActions source = ((AppActions) impl).COM_INTERFACE;
+        System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+        m_Impl = (Internal.IActions)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+        System.Runtime.InteropServices.Marshal.Release(unk);
     }
 
     ~AppActions()

@@ -48,9 +48,12 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public DynamicRecipientPerDocProfileMapping(ISDynamicRecipientPerDocProfileMapping impl)
 		{
-			// Both wrappers then refer to the same runtime callable wrapper, so a Dispose on
-			// either one releases the COM object that the other one uses.
-			this.m_Impl = ((DynamicRecipientPerDocProfileMapping)impl).COM_INTERFACE;
+			// The new wrapper takes its own reference to the same COM object, so disposing
+			// either one leaves the other usable.
+			BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientPerDocProfileMapping source = ((DynamicRecipientPerDocProfileMapping)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			this.m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientPerDocProfileMapping)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>
@@ -196,12 +199,16 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// A non-wrapper implementation throws InvalidCastException here, and both wrappers then
-		/// share one runtime callable wrapper.
+		/// A non-wrapper implementation throws InvalidCastException here, and the new wrapper then
+		/// takes its own reference to the same COM object, so disposing either one leaves the other
+		/// usable.
 		/// </summary>
 		public DynamicRecipientProviderColumn(ISDynamicRecipientProviderColumn impl)
 		{
-			this.m_Impl = ((DynamicRecipientProviderColumn)impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientProviderColumn source = ((DynamicRecipientProviderColumn)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			this.m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISDynamicRecipientProviderColumn)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>
@@ -309,11 +316,15 @@ namespace BusinessObjects.Enterprise.Desktop
 
 		/// <summary>
 		/// Only a PublicationDestinationPluginArtifact can be passed here. Anything else throws
-		/// InvalidCastException, and the two wrappers share one COM reference.
+		/// InvalidCastException, and the new wrapper takes its own reference to the same COM
+		/// object, so disposing either one leaves the other usable.
 		/// </summary>
 		public PublicationDestinationPluginArtifact(ISPublicationDestinationPluginArtifact impl)
 		{
-			this.m_Impl = ((PublicationDestinationPluginArtifact)impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDestinationPluginArtifact source = ((PublicationDestinationPluginArtifact)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			this.m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDestinationPluginArtifact)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>

@@ -41,13 +41,16 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// This accepts only a PublicationEventHandler, and the cast throws otherwise. Both
-		/// wrappers then hold the same runtime callable wrapper, so disposing either one releases
-		/// it for both.
+		/// This accepts only a PublicationEventHandler, and the cast throws otherwise. The new
+		/// wrapper then takes its own reference to the same COM object, so disposing either one
+		/// leaves the other usable.
 		/// </summary>
 		public PublicationEventHandler(ISPublicationEventHandler impl)
 		{
-			m_Impl = ((PublicationEventHandler)impl).COM_INTERFACE;
+			Internal.ISPublicationEventHandler source = ((PublicationEventHandler)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationEventHandler)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>
@@ -232,11 +235,15 @@ namespace BusinessObjects.Enterprise.Desktop
 
 		/// <summary>
 		/// Only a PublicationEventHandlerInfo is accepted, and the cast throws for any other
-		/// implementation. The two wrappers then share one runtime callable wrapper.
+		/// implementation. The new wrapper then takes its own reference to the same COM object,
+		/// so disposing either one leaves the other usable.
 		/// </summary>
 		public PublicationEventHandlerInfo(ISPublicationEventHandlerInfo impl)
 		{
-			m_Impl = ((PublicationEventHandlerInfo)impl).COM_INTERFACE;
+			Internal.ISPublicationEventHandlerInfo source = ((PublicationEventHandlerInfo)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationEventHandlerInfo)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		/// <summary>
@@ -410,12 +417,15 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// The cast throws unless impl is a PublicationEventHandlerParams. The result shares its
-		/// runtime callable wrapper.
+		/// The cast throws unless impl is a PublicationEventHandlerParams. The result takes its own
+		/// reference to the same COM object, so disposing either one leaves the other usable.
 		/// </summary>
 		public PublicationEventHandlerParams(ISPublicationEventHandlerParams impl)
 		{
-			m_Impl = ((PublicationEventHandlerParams)impl).COM_INTERFACE;
+			Internal.ISPublicationEventHandlerParams source = ((PublicationEventHandlerParams)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationEventHandlerParams)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		~PublicationEventHandlerParams()
@@ -522,12 +532,15 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// Only a PublicationDynamicRecipient is accepted. Disposing either wrapper releases the
-		/// shared runtime callable wrapper.
+		/// Only a PublicationDynamicRecipient is accepted. The new wrapper takes its own reference
+		/// to the same COM object, so disposing either one leaves the other usable.
 		/// </summary>
 		public PublicationDynamicRecipient(ISPublicationDynamicRecipient impl)
 		{
-			m_Impl = ((PublicationDynamicRecipient)impl).COM_INTERFACE;
+			Internal.ISPublicationDynamicRecipient source = ((PublicationDynamicRecipient)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationDynamicRecipient)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		~PublicationDynamicRecipient()
@@ -617,11 +630,15 @@ namespace BusinessObjects.Enterprise.Desktop
 
 		/// <summary>
 		/// The cast throws for any type other than DynamicRecipientPerDocProfileMappings. The new
-		/// wrapper shares the same COM object.
+		/// wrapper takes its own reference to the same COM object, so disposing either one leaves
+		/// the other usable.
 		/// </summary>
 		public DynamicRecipientPerDocProfileMappings(ISDynamicRecipientPerDocProfileMappings impl)
 		{
-			m_Impl = ((DynamicRecipientPerDocProfileMappings)impl).COM_INTERFACE;
+			Internal.ISDynamicRecipientPerDocProfileMappings source = ((DynamicRecipientPerDocProfileMappings)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISDynamicRecipientPerDocProfileMappings)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		~DynamicRecipientPerDocProfileMappings()
@@ -783,12 +800,15 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 
 		/// <summary>
-		/// Only a DynamicRecipientProviderColumns is accepted. Both wrappers then share one runtime
-		/// callable wrapper.
+		/// Only a DynamicRecipientProviderColumns is accepted. The new wrapper then takes its own
+		/// reference to the same COM object, so disposing either one leaves the other usable.
 		/// </summary>
 		public DynamicRecipientProviderColumns(ISDynamicRecipientProviderColumns impl)
 		{
-			m_Impl = ((DynamicRecipientProviderColumns)impl).COM_INTERFACE;
+			Internal.ISDynamicRecipientProviderColumns source = ((DynamicRecipientProviderColumns)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISDynamicRecipientProviderColumns)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 
 		~DynamicRecipientProviderColumns()

@@ -51,7 +51,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public NoProfileUsers(ISNoProfileUsers impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.NoProfileUsers)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISNoProfileUsers source = ((BusinessObjects.Enterprise.Desktop.NoProfileUsers)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISNoProfileUsers)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~NoProfileUsers()

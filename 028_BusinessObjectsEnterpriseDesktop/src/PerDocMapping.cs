@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PerDocMapping(ISPerDocMapping impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PerDocMapping)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMapping source = ((BusinessObjects.Enterprise.Desktop.PerDocMapping)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMapping)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~PerDocMapping()

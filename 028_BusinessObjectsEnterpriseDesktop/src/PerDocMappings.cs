@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PerDocMappings(ISPerDocMappings impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PerDocMappings)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMappings source = ((BusinessObjects.Enterprise.Desktop.PerDocMappings)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPerDocMappings)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~PerDocMappings()

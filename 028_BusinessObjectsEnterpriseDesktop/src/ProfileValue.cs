@@ -49,7 +49,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public ProfileValue(BusinessObjects.Enterprise.Desktop.ISProfileValue impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.ProfileValue) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISProfileValue source = ((BusinessObjects.Enterprise.Desktop.ProfileValue) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISProfileValue)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public ProfileValues(BusinessObjects.Enterprise.Desktop.ISProfileValues impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.ProfileValues) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISProfileValues source = ((BusinessObjects.Enterprise.Desktop.ProfileValues) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISProfileValues)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

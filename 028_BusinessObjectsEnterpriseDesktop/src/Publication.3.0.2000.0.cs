@@ -48,9 +48,12 @@ namespace BusinessObjects.Enterprise.Desktop
 		public PublicationPerDocProcessingInfo(ISPublicationPerDocProcessingInfo impl)
 		{
 			// Only accepts an instance of this class; any other implementation of the interface
-			// makes the cast throw InvalidCastException. Both wrappers then share one COM
-			// reference, so disposing either releases it for both.
-			m_Impl = ((PublicationPerDocProcessingInfo)impl).COM_INTERFACE;
+			// makes the cast throw InvalidCastException. The new wrapper then takes its own
+			// reference to the same COM object, so disposing either one leaves the other usable.
+			Internal.ISPublicationPerDocProcessingInfo source = ((PublicationPerDocProcessingInfo)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationPerDocProcessingInfo)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		#endregion
 
@@ -205,7 +208,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 		public PublicationDestinationPluginArtifacts(ISPublicationDestinationPluginArtifacts impl)
 		{
-			m_Impl = ((PublicationDestinationPluginArtifacts)impl).COM_INTERFACE;
+			Internal.ISPublicationDestinationPluginArtifacts source = ((PublicationDestinationPluginArtifacts)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationDestinationPluginArtifacts)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		#endregion
 
@@ -402,7 +408,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 		public PublicationEventHandlers(ISPublicationEventHandlers impl)
 		{
-			m_Impl = ((PublicationEventHandlers)impl).COM_INTERFACE;
+			Internal.ISPublicationEventHandlers source = ((PublicationEventHandlers)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationEventHandlers)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		#endregion
 
@@ -552,7 +561,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		}
 		public PublicationState(ISPublicationState impl)
 		{
-			m_Impl = ((PublicationState)impl).COM_INTERFACE;
+			Internal.ISPublicationState source = ((PublicationState)impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (Internal.ISPublicationState)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 		#endregion
 

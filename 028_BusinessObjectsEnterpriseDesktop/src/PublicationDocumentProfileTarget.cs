@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PublicationDocumentProfileTarget(ISPublicationDocumentProfileTarget impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationDocumentProfileTarget)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTarget source = ((BusinessObjects.Enterprise.Desktop.PublicationDocumentProfileTarget)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTarget)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~PublicationDocumentProfileTarget()

@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PublicationDocumentProfileTargets(ISPublicationDocumentProfileTargets impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationDocumentProfileTargets)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTargets source = ((BusinessObjects.Enterprise.Desktop.PublicationDocumentProfileTargets)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDocumentProfileTargets)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~PublicationDocumentProfileTargets()

@@ -49,7 +49,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public PublicationDynaRecipientProfileValueMappings(BusinessObjects.Enterprise.Desktop.ISPublicationDynaRecipientProfileValueMappings impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationDynaRecipientProfileValueMappings) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynaRecipientProfileValueMappings source = ((BusinessObjects.Enterprise.Desktop.PublicationDynaRecipientProfileValueMappings) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynaRecipientProfileValueMappings)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

@@ -51,7 +51,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public PublicationDynamicRecipientsReRun(BusinessObjects.Enterprise.Desktop.ISPublicationDynamicRecipients impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationDynamicRecipientsReRun) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynamicRecipients source = ((BusinessObjects.Enterprise.Desktop.PublicationDynamicRecipientsReRun) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationDynamicRecipients)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

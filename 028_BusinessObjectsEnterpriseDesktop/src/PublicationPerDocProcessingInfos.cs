@@ -50,7 +50,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		/// </summary>
 		public PublicationPerDocProcessingInfos(BusinessObjects.Enterprise.Desktop.ISPublicationPerDocProcessingInfos impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationPerDocProcessingInfos) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISPublicationPerDocProcessingInfos source = ((BusinessObjects.Enterprise.Desktop.PublicationPerDocProcessingInfos) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationPerDocProcessingInfos)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

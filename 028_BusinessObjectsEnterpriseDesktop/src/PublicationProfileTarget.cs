@@ -55,7 +55,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PublicationProfileTarget(ISPublicationProfileTarget impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationProfileTarget)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTarget source = ((BusinessObjects.Enterprise.Desktop.PublicationProfileTarget)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTarget)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         /// <summary>

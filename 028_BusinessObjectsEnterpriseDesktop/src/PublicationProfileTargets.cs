@@ -52,7 +52,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public PublicationProfileTargets(ISPublicationProfileTargets impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationProfileTargets)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTargets source = ((BusinessObjects.Enterprise.Desktop.PublicationProfileTargets)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISPublicationProfileTargets)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~PublicationProfileTargets()

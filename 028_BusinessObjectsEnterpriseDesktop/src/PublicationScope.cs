@@ -46,7 +46,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		
 		public PublicationScope(BusinessObjects.Enterprise.Desktop.ISScope impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationScope) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISScope source = ((BusinessObjects.Enterprise.Desktop.PublicationScope) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISScope)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

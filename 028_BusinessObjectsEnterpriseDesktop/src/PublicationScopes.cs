@@ -47,7 +47,10 @@ namespace BusinessObjects.Enterprise.Desktop
 		
 		public PublicationScopes(BusinessObjects.Enterprise.Desktop.ISScopes impl)
 		{
-			m_Impl = ((BusinessObjects.Enterprise.Desktop.PublicationScopes) impl).COM_INTERFACE;
+			BusinessObjects.Enterprise.Desktop.Internal.ISScopes source = ((BusinessObjects.Enterprise.Desktop.PublicationScopes) impl).COM_INTERFACE;
+			System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+			m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISScopes)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+			System.Runtime.InteropServices.Marshal.Release(unk);
 		}
 			
 		

@@ -51,7 +51,10 @@ namespace BusinessObjects.Enterprise.Desktop
         /// </summary>
         public ScopePrincipals(ISScopePrincipals impl)
         {
-            m_Impl = ((BusinessObjects.Enterprise.Desktop.ScopePrincipals)impl).COM_INTERFACE;
+            BusinessObjects.Enterprise.Desktop.Internal.ISScopePrincipals source = ((BusinessObjects.Enterprise.Desktop.ScopePrincipals)impl).COM_INTERFACE;
+            System.IntPtr unk = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(source);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.Internal.ISScopePrincipals)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unk, source.GetType());
+            System.Runtime.InteropServices.Marshal.Release(unk);
         }
 
         ~ScopePrincipals()
