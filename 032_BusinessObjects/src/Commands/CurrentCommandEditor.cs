@@ -29,24 +29,24 @@ namespace BusinessObjects.Commands
 				{
 					CommandCollection commands = null;
 					// The edited instance must expose a CommandCollection property named
-					// "Commands" with at least one entry; otherwise a message is shown and null is
-					// returned.
+					// "Commands" with at least one entry; otherwise a message is shown and the value
+					// is kept.
 					PropertyDescriptor prop = TypeDescriptor.GetProperties(context.Instance)["Commands"];
 					if (prop == null)
 					{
 						MessageBox.Show("Impossible to select a Command without a list of commands...");
-						return null;
+						return value;
 					}
 					commands = prop.GetValue(context.Instance) as CommandCollection;
 					if (commands == null)
 					{
 						MessageBox.Show("Impossible to select a Command without a list of commands...");
-						return null;
+						return value;
 					}
 					if (commands.Count == 0)
 					{
 						MessageBox.Show("Impossible to select something since this is an empty CommandList...");
-						return null;
+						return value;
 					}
 					CurrentCommandControl control = new CurrentCommandControl(svc, (string)value, commands, provider);
 					control.CurrentCommand = (string)value;

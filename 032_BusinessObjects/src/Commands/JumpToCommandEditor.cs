@@ -28,19 +28,19 @@ namespace BusinessObjects.Commands
 				if ( svc != null )
 				{
 					// Reads the same component's "Command" extender property. A message is shown
-					// and null returned when that property or its value is missing.
+					// and the value kept when that property or its value is missing.
 					PropertyDescriptor prop = TypeDescriptor.GetProperties(context.Instance)["Command"];
 					if (prop == null)
 					{
 						MessageBox.Show("Impossible to jump to a Command without a... command");
-						return null;
+						return value;
 					}
 					Command command = prop.GetValue(context.Instance) as Command;
 
 					if (command == null)
 					{
 						MessageBox.Show("Impossible to jump to a Command without a... command");
-						return null;
+						return value;
 					}
 
 					ISelectionService selSvc = provider.GetService(typeof(ISelectionService)) as ISelectionService;

@@ -42,21 +42,20 @@ namespace BusinessObjects.Forms
 			if (pi == null)
 			{
 				MessageBox.Show("Impossible to localize without a Localizer property...");
-				// Returning null here clears the property rather than keeping its old value.
-				return null;
+				return value;
 			}
 
 			localizer = pi.GetValue(context.Instance) as ILocalizer;
 			if (localizer == null)
 			{
 				MessageBox.Show("Impossible to localize without a Localizer property...");
-				return null;
+				return value;
 			}
 
 			if (localizer.Count == 0)
 			{
 				MessageBox.Show("No label in this localizer...");
-				return null;
+				return value;
 			}
 
 			// Display a LocalizedLabelSelectionControl in a DropDown.
