@@ -42,7 +42,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
                     LoggerManager.Info("Open the input stream");
                     postData = new byte[len];
                     int offset = 0;
-                    stream.Seek(0, SeekOrigin.Begin); // ZAS3816452 need to seek to begin if earlier version of .NET
+                    stream.Seek(0, SeekOrigin.Begin); // need to seek to begin if earlier version of .NET
                     int retValue = stream.Read(postData, offset, len);
                     while (len > retValue && retValue > 0)
                     {
