@@ -80,12 +80,12 @@ internal partial class Module
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool jy(CXLib301.CParamLineArgs* args, [MarshalAs(UnmanagedType.U1)] bool flag);
+	public static extern unsafe bool StartLogger(CXLib301.CParamLineArgs* args, [MarshalAs(UnmanagedType.U1)] bool flag);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern bool jy();
+	public static extern bool StartLogger();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -379,7 +379,7 @@ internal partial class Module
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern bool mb();
+	public static extern bool StartResourceManager();
 
 	/// <summary>
 	/// Works on a range given by a start position and a length.
@@ -474,24 +474,24 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Logger start-up with command-line arguments; jy is passed true along with the args, and its
-	/// boolean result is discarded, so a failed start is not reported to the caller.
+	/// Logger start-up with command-line arguments; StartLogger is passed true along with the args,
+	/// and its boolean result is discarded, so a failed start is not reported to the caller.
 	/// </summary>
 	[SpecialName]
 	public static unsafe CXLib301.SLoggerInitialize* ir(CXLib301.SLoggerInitialize* logger, CXLib301.CParamLineArgs* args)
 	{
-		jy(args, true);
+		StartLogger(args, true);
 		return logger;
 	}
 
 	/// <summary>
-	/// Logger start-up without arguments; as with the overload above, the result of jy is dropped
-	/// and the logger pointer is returned whatever happened.
+	/// Logger start-up without arguments; as with the overload above, the result of StartLogger is
+	/// dropped and the logger pointer is returned whatever happened.
 	/// </summary>
 	[SpecialName]
 	public static unsafe CXLib301.SLoggerInitialize* ir(CXLib301.SLoggerInitialize* logger)
 	{
-		jy();
+		StartLogger();
 		return logger;
 	}
 
@@ -541,13 +541,13 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Resource manager start-up runs mb and ignores its boolean result, then hands back the same
-	/// manager pointer.
+	/// Resource manager start-up runs StartResourceManager and ignores its boolean result, then hands
+	/// back the same manager pointer.
 	/// </summary>
 	[SpecialName]
 	public static unsafe CXLib301.SResManagerInitialize* jo(CXLib301.SResManagerInitialize* manager)
 	{
-		mb();
+		StartResourceManager();
 		return manager;
 	}
 }

@@ -53,7 +53,7 @@ internal partial class Module
 	/// <summary>
 	/// Starts the logger; with no file of its own, what the adapter logs goes to its trace listeners.
 	/// </summary>
-	public static bool jy()
+	public static bool StartLogger()
 	{
 		return true;
 	}
@@ -61,7 +61,7 @@ internal partial class Module
 	/// <summary>
 	/// Starts the logger writing to the given file as well.
 	/// </summary>
-	public static bool jy(string logPath)
+	public static bool StartLogger(string logPath)
 	{
 		Trace.Listeners.Add(new TextWriterTraceListener(logPath));
 		Trace.AutoFlush = true;
@@ -71,7 +71,7 @@ internal partial class Module
 	/// <summary>
 	/// Starts the resource manager: loads its strings.
 	/// </summary>
-	public static bool mb()
+	public static bool StartResourceManager()
 	{
 		gStrings[-2] = "The web component is not initialized.";
 		gStrings[-3] = "The web component failed to initialize.";

@@ -40,7 +40,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 					{
 
-						Module.jy();
+						Module.StartLogger();
 
 						initializePtr = logger;
 
@@ -64,7 +64,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 				{
 
-					// The flag stays false only if Module.jy() throws, so the block is freed
+					// The flag stays false only if Module.StartLogger() throws, so the block is freed
 					// before the exception leaves.
 					if (!flag)
 
@@ -90,7 +90,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 			if (Module.gLogger == null)
 			{
 				SLoggerInitialize* logger = (SLoggerInitialize*) Module.@new(1u);
-				Module.jy(logPath);
+				Module.StartLogger(logPath);
 				Module.gLogger = logger;
 			}
 		}

@@ -38,7 +38,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 					{
 
-						Module.mb();
+						Module.StartResourceManager();
 
 						initializePtr = manager;
 
@@ -63,7 +63,8 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 				{
 
-					// The flag stays false only if Module.mb() throws, so the block is freed.
+					// The flag stays false only if Module.StartResourceManager() throws, so the block is
+					// freed.
 					if (!flag)
 
 					{
