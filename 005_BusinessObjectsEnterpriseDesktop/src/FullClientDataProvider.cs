@@ -21,12 +21,12 @@ namespace BusinessObjects.Enterprise.Desktop
           {
             // GetIUnknownForObject adds a reference to the IUnknown pointer, which the Release
             // call below must balance or the COM object leaks.
-            System.IntPtr ptr1 = System.Runtime.InteropServices.Marshal.GetIUnknownForObject((object)this.m_Impl);
-            object obj1 = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(ptr1, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider));
+            System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(this.m_Impl);
+            object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider));
             // Release only after GetTypedObjectForIUnknown has taken its own reference through the
             // wrapper it returns; releasing first could free the object.
-            System.Runtime.InteropServices.Marshal.Release(ptr1);
-            return (BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider) obj1;
+            System.Runtime.InteropServices.Marshal.Release(pUnknown);
+            return (BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider) retObject;
           }
         }
 

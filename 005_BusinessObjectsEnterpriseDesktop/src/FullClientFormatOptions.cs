@@ -17,10 +17,10 @@ namespace BusinessObjects.Enterprise.Desktop
         {
           get
           {
-            System.IntPtr ptr1 = System.Runtime.InteropServices.Marshal.GetIUnknownForObject((object)this.m_Impl);
-            object obj1 = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(ptr1, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions));
-            System.Runtime.InteropServices.Marshal.Release(ptr1);
-            return (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions) obj1;
+            System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(this.m_Impl);
+            object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions));
+            System.Runtime.InteropServices.Marshal.Release(pUnknown);
+            return (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions) retObject;
           }
         }
 
@@ -33,10 +33,10 @@ namespace BusinessObjects.Enterprise.Desktop
         public FullClientFormatOptions(AlraLios.Enterprise.FormatInfoFactory existingObject)
         {
             // The AddRef from GetIUnknownForObject is balanced by the Release two lines below.
-            System.IntPtr ptr1 = System.Runtime.InteropServices.Marshal.GetIUnknownForObject((object)existingObject.Interface);
-            object obj1 = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(ptr1, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions));
-            System.Runtime.InteropServices.Marshal.Release(ptr1);
-            m_Impl = (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions)obj1;
+            System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(existingObject.Interface);
+            object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions));
+            System.Runtime.InteropServices.Marshal.Release(pUnknown);
+            m_Impl = (BusinessObjects.Enterprise.Desktop.ISFullClientFormatOptions)retObject;
         }
 
         /// <summary>

@@ -18,10 +18,10 @@ namespace BusinessObjects.Enterprise.Desktop
         {
           get
           {
-            System.IntPtr ptr1 = System.Runtime.InteropServices.Marshal.GetIUnknownForObject((object)this.m_Impl);
-            object obj1 = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(ptr1, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientPrompts));
-            System.Runtime.InteropServices.Marshal.Release(ptr1);
-            return (BusinessObjects.Enterprise.Desktop.ISFullClientPrompts) obj1;
+            System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(this.m_Impl);
+            object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, typeof (BusinessObjects.Enterprise.Desktop.ISFullClientPrompts));
+            System.Runtime.InteropServices.Marshal.Release(pUnknown);
+            return (BusinessObjects.Enterprise.Desktop.ISFullClientPrompts) retObject;
           }
         }
 

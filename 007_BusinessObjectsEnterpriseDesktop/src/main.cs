@@ -96,7 +96,7 @@ namespace BusinessObjects.Enterprise.Desktop
 					// Each read of Current builds a new wrapper, so two reads of the same position
 					// give two objects. Each one releases the COM object when it is disposed or
 					// finalized.
-					object _ret = (object) new FullClientAddinPrompt((BusinessObjects.Enterprise.Desktop.ISFullClientPrompt)m_Impl.Current);
+					object _ret = new FullClientAddinPrompt((BusinessObjects.Enterprise.Desktop.ISFullClientPrompt)m_Impl.Current);
 					GC.KeepAlive(m_Impl);
 					return _ret;
 				}
@@ -503,7 +503,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				{ 
 					// Each read of Current builds a new data provider wrapper, as the prompts
 					// enumerator does.
-					object _ret = (object) new FullClientAddinDataProvider((BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider)m_Impl.Current);
+					object _ret = new FullClientAddinDataProvider((BusinessObjects.Enterprise.Desktop.ISFullClientDataProvider)m_Impl.Current);
 					GC.KeepAlive(m_Impl);
 					return _ret;
 				}

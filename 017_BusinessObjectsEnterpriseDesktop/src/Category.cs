@@ -20,7 +20,7 @@ namespace BusinessObjects.Enterprise.Desktop
 				IntPtr unkPtr = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(m_Impl);
 				object impl = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unkPtr, m_Impl.GetType());
 				System.Runtime.InteropServices.Marshal.Release(unkPtr);
-				object tmp = (object) new BusinessObjects.Enterprise.Desktop.Category((BusinessObjects.Enterprise.Desktop.Internal.ISCategory) impl);
+				object tmp = new BusinessObjects.Enterprise.Desktop.Category((BusinessObjects.Enterprise.Desktop.Internal.ISCategory) impl);
 				return (ISCategory) tmp;
 			}
 		}

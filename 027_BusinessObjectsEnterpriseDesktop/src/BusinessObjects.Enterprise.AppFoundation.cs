@@ -46,9 +46,9 @@ public partial class AppFoundation : AlraLios.Enterprise.InfoObject, System.IDis
 	{
 		// Rewraps the plugin's COM object in a wrapper of the same runtime type, so disposing this
 		// instance releases that wrapper and not the one existingObject holds.
-		System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject((object) existingObject.COM_INTERFACE);
+		System.IntPtr pUnknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(existingObject.COM_INTERFACE);
 		
-		object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, ((object) existingObject.COM_INTERFACE).GetType());
+		object retObject = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(pUnknown, existingObject.COM_INTERFACE.GetType());
 		
 		// Balances the AddRef from GetIUnknownForObject; the typed wrapper keeps the object alive.
 		System.Runtime.InteropServices.Marshal.Release(pUnknown);

@@ -114,7 +114,7 @@ namespace BusinessObjects.Enterprise.Desktop
 			// The disposed check comes before this call, so a disposed wrapper throws instead of
 			// making a call through a null reference.
 			mappings = this.m_Impl.GetDynamicRecipientVariableMappings();
-			System.GC.KeepAlive((object)this.m_Impl);
+			System.GC.KeepAlive(this.m_Impl);
 			exists = mappings != null;
 			// A null result from COM is passed on as null rather than as an empty wrapper, so
 			// callers must check for it.

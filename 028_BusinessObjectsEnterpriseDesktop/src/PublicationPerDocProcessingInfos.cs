@@ -16,7 +16,7 @@ namespace BusinessObjects.Enterprise.Desktop
 			System.IntPtr unknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(m_Impl);
 			object obj = System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unknown, m_Impl.GetType());
 			System.Runtime.InteropServices.Marshal.Release(unknown);
-			object ifc = (object)new BusinessObjects.Enterprise.Desktop.PublicationPerDocProcessingInfos((BusinessObjects.Enterprise.Desktop.Internal.ISPublicationPerDocProcessingInfos) obj);
+			object ifc = new BusinessObjects.Enterprise.Desktop.PublicationPerDocProcessingInfos((BusinessObjects.Enterprise.Desktop.Internal.ISPublicationPerDocProcessingInfos) obj);
 				return (ISPublicationPerDocProcessingInfos) ifc;
 			}
 		}
