@@ -106,11 +106,9 @@ namespace BusinessObjects.Common.Editors
 
 		public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
 		{
-			// The service is looked up on the first call and kept for later calls.
-			if (edSvc == null)
-			{
-				edSvc = ((IWindowsFormsEditorService)provider.GetService(typeof(IWindowsFormsEditorService)));
-			}
+			// The service is looked up on each call, since one editor serves every grid that
+			// edits a table style.
+			edSvc = ((IWindowsFormsEditorService)provider.GetService(typeof(IWindowsFormsEditorService)));
 
 			if (edSvc != null)
 			{
