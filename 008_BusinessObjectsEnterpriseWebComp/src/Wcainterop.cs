@@ -157,7 +157,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 		/// through it.
 		/// </summary>
 		[DllImport("kernel32.dll", SetLastError=true)]
-		public static extern int LoadLibraryEx(
+		public static extern IntPtr LoadLibraryEx(
 			[MarshalAs(UnmanagedType.LPStr)] string name,
 			IntPtr file,
 			[MarshalAs(UnmanagedType.I4)] LoadLibraryFlags flags
@@ -165,7 +165,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 
 
 		[DllImport("kernel32.dll", SetLastError=true)]
-		public static extern IntPtr GetProcAddress(int module, String name);
+		public static extern IntPtr GetProcAddress(IntPtr module, String name);
 
 		[DllImport("kernel32.dll")]
 		public static extern int GetLastError();

@@ -6,7 +6,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 {
 		public class WebComponent 
 		{		
-		private int m_handle;
+		private IntPtr m_handle;
 		private IntPtr m_pfnInitialize;
 		private IntPtr m_pfnProcess;
 		private IntPtr m_pfnTerminate;
@@ -40,7 +40,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 			if( path != null )
 			{
 				m_handle = Win32.LoadLibraryEx(path, IntPtr.Zero, Win32.LoadLibraryFlags.LOAD_WITH_ALTERED_SEARCH_PATH);
-				if( m_handle != 0 )
+				if( m_handle != IntPtr.Zero )
 				{
 					m_pfnInitialize = Win32.GetProcAddress(m_handle, "WASCMP_Initialize");
 					m_pfnProcess = Win32.GetProcAddress(m_handle, "WASCMP_Process");
