@@ -361,7 +361,7 @@ namespace BusinessObjects.Enterprise.WebComponentAdapter
 			{
 				if ( Directory.Exists(file.FullName) )
 				{
-					if (filename[filename.Length-1] != '/')
+					if (filename[filename.Length-1] != Path.DirectorySeparatorChar)
 					{
 						context.Response.Redirect(context.Request.Url + "/");
 						return;
