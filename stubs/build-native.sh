@@ -4,5 +4,5 @@
 set -e
 cd "$(dirname "$0")"
 mkdir -p kernel32/bin wcaplugin/bin
-gcc -shared -fPIC -O2 -Wall -o kernel32/bin/libkernel32shim.so kernel32/kernel32shim.c -ldl -lpthread
+gcc -shared -fPIC -O2 -Wall -o kernel32/bin/libkernel32shim.so kernel32/kernel32shim.c -ldl
 gcc -shared -fPIC -O2 -Wall -o wcaplugin/bin/libwcaplugin.so wcaplugin/wcaplugin.c
